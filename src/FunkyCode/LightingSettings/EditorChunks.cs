@@ -1,0 +1,9 @@
+namespace FunkyCode.LightingSettings {
+    /// <summary>
+    /// Disabled is 0, so fields start disabled by default.
+    /// </summary>
+    public enum EditorChunks {
+        Disabled,
+        Enabled
+    }
+}
