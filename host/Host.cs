@@ -1,0 +1,128 @@
+// The engine's part: builds the scenes the game loads, runs the frame loop and turns input
+// commands into the pointer, drag and value events a player's hand would give.
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using TMPro;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+public class Host
+{
+    readonly TextWriter output;
+
+    public Host(TextWriter output)
+    {
+        this.output = output;
+    }
+
+    /// <summary>
+    /// Clears the engine, registers the scenes and loads the boot scene.
+    /// </summary>
+    public void Start()
+    {
+        Engine.Reset();
+        Application.logMessageReceived += Log;
+        SceneManager.sceneLoaded += Loaded;
+        Scenes.Register();
+        if (Engine.Scenes.ContainsKey(Scenes.Boot))
+        {
+            SceneManager.LoadScene(Scenes.Boot);
+            Engine.Step();
+        }
+    }
+
+    public void Stop()
+    {
+        Application.logMessageReceived -= Log;
+        SceneManager.sceneLoaded -= Loaded;
+    }
+
+    void Log(string text, string stack, LogType type) { output.WriteLine(type == LogType.Log ? text : type + ": " + text); }
+
+    void Loaded(Scene scene, LoadSceneMode mode) { output.WriteLine("scene " + scene.name + " loaded (" + mode + ")"); }
+
+    /// <summary>
+    /// click NAME, drag NAME TARGET, hover NAME, set NAME VALUE, wait SECONDS, show [NAME].
+    /// </summary>
+    public void Command(string line)
+    {
+        var words = line.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+        if (words.Length == 0 || words[0].StartsWith("#")) return;
+        try
+        {
+            switch (words[0])
+            {
+                case "click": Click(Find(words[1])); break;
+                case "drag": Drag(Find(words[1]), Find(words[2])); break;
+                case "hover": Hover(Find(words[1])); break;
+                case "set": Set(Find(words[1]), words.Length > 2 ? words[2] : ""); break;
+                case "wait": Engine.Run(float.Parse(words[1], CultureInfo.InvariantCulture)); return;
+                case "show": Show(words.Length > 1 ? Find(words[1]) : null); return;
+                default: output.WriteLine("unknown command: " + words[0]); return;
+            }
+        }
+        catch (Exception e) when (e is ArgumentException || e is IndexOutOfRangeException || e is FormatException)
+        {
+            output.WriteLine(e.Message);
+            return;
+        }
+        Engine.Step();
+    }
+
+    static GameObject Find(string name)
+    {
+        return GameObject.Find(name) ?? throw new ArgumentException("no active object named " + name);
+    }
+
+    public static void Click(GameObject target)
+    {
+        foreach (var h in target.GetComponents<IPointerClickHandler>()) h.OnPointerClick(new PointerEventData { pointerEnter = target });
+    }
+
+    public static void Hover(GameObject target)
+    {
+        foreach (var h in target.GetComponents<IPointerEnterHandler>()) h.OnPointerEnter(new PointerEventData { pointerEnter = target });
+    }
+
+    /// <summary>
+    /// Drags the object by the distance between it and the target, as a hand would.
+    /// </summary>
+    public static void Drag(GameObject dragged, GameObject target)
+    {
+        var data = new PointerEventData { pointerDrag = dragged, position = dragged.transform.position };
+        foreach (var h in dragged.GetComponents<IBeginDragHandler>()) h.OnBeginDrag(data);
+        data.delta = target.transform.position - dragged.transform.position;
+        data.position = target.transform.position;
+        foreach (var h in dragged.GetComponents<IDragHandler>()) h.OnDrag(data);
+        data.delta = Vector2.zero;
+        foreach (var h in dragged.GetComponents<IEndDragHandler>()) h.OnEndDrag(data);
+    }
+
+    public static void Set(GameObject target, string value)
+    {
+        var culture = CultureInfo.InvariantCulture;
+        if (target.GetComponent<Slider>() is Slider slider) slider.value = float.Parse(value, culture);
+        else if (target.GetComponent<TMP_Dropdown>() is TMP_Dropdown dropdown) dropdown.value = int.Parse(value, culture);
+        else if (target.GetComponent<Toggle>() is Toggle toggle) toggle.isOn = bool.Parse(value);
+        else if (target.GetComponent<TMP_InputField>() is TMP_InputField field)
+        {
+            field.text = value;
+            field.onEndEdit.Invoke(value);
+        }
+        else throw new ArgumentException(target.name + " takes no value");
+    }
+
+    /// <summary>
+    /// Prints the active texts under the object, or in every loaded scene.
+    /// </summary>
+    void Show(GameObject root)
+    {
+        var texts = root != null ? root.GetComponentsInChildren<TMP_Text>() : UnityEngine.Object.FindObjectsOfType<TMP_Text>();
+        foreach (var t in texts.Where(t => t.text != ""))
+            output.WriteLine(t.name + ": " + t.text.Replace("\n", " "));
+    }
+}
