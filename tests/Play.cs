@@ -1,0 +1,36 @@
+using System.IO;
+using UnityEngine;
+
+/// <summary>
+/// Starts the game through the host with its own save folder, as a player would.
+/// </summary>
+public static class Play
+{
+    public static string Saves;
+
+    /// <summary>
+    /// A fresh save folder and engine, without the host.
+    /// </summary>
+    public static void Fresh()
+    {
+        Engine.Reset();
+        Saves = Path.Combine(Path.GetTempPath(), "td-tests", Path.GetRandomFileName());
+        Application.persistentDataPath = Saves;
+        Sdata.Unload();
+    }
+
+    /// <summary>
+    /// Boots the game (with the save data prepared by before, if any) and runs a second.
+    /// </summary>
+    public static Host Start(StringWriter output, System.Action before = null)
+    {
+        Fresh();
+        before?.Invoke();
+        Sdata.Unload();
+        var host = new Host(output);
+        host.Start();
+        Engine.Run(1);
+        host.Stop();
+        return host;
+    }
+}
