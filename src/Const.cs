@@ -1,4 +1,3 @@
-using static ItemDefinitions;
 using BansheeGz.BGDatabase;
 using UnityEngine;
 

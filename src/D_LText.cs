@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BansheeGz.BGDatabase;
-using UnityCollections=UnityEngine.Collections;
 
 /*
  Code gen from meta "LText"
