@@ -13,6 +13,7 @@ using UnityEngine.UI;
 public class Host
 {
     readonly TextWriter output;
+    static Host current;
 
     public Host(TextWriter output)
     {
@@ -24,6 +25,8 @@ public class Host
     /// </summary>
     public void Start()
     {
+        current?.Stop();
+        current = this;
         Engine.Reset();
         Application.logMessageReceived += Log;
         SceneManager.sceneLoaded += Loaded;
@@ -117,12 +120,16 @@ public class Host
     }
 
     /// <summary>
-    /// Prints the active texts under the object, or in every loaded scene.
+    /// Prints the active texts and values under the object, or in every loaded scene.
     /// </summary>
     void Show(GameObject root)
     {
-        var texts = root != null ? root.GetComponentsInChildren<TMP_Text>() : UnityEngine.Object.FindObjectsOfType<TMP_Text>();
-        foreach (var t in texts.Where(t => t.text != ""))
-            output.WriteLine(t.name + ": " + t.text.Replace("\n", " "));
+        var shown = root != null ? root.GetComponentsInChildren<Component>() : UnityEngine.Object.FindObjectsOfType<Component>();
+        foreach (var c in shown)
+        {
+            var value = c is TMP_Text t ? t.text.Replace("\n", " ") : c is Slider s ? s.value.ToString(CultureInfo.InvariantCulture)
+                : c is TMP_Dropdown d ? d.options[d.value] : c is Toggle g ? (g.isOn ? "on" : "off") : "";
+            if (value != "") output.WriteLine(c.name + ": " + value);
+        }
     }
 }

@@ -3,7 +3,6 @@ using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using DG.Tweening;
 using System;
-using UnityEngine.InputSystem.UI;
 using Cysharp.Threading.Tasks;
 
 public class MgrTransition : MonoBehaviour

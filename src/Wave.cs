@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
-using BGDatabase;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using UnityEngine;

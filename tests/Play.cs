@@ -20,6 +20,14 @@ public static class Play
     }
 
     /// <summary>
+    /// The object's component, found among the active objects.
+    /// </summary>
+    public static T Get<T>(string name)
+    {
+        return GameObject.Find(name).GetComponent<T>();
+    }
+
+    /// <summary>
     /// Boots the game (with the save data prepared by before, if any) and runs a second.
     /// </summary>
     public static Host Start(StringWriter output, System.Action before = null)
@@ -30,7 +38,6 @@ public static class Play
         var host = new Host(output);
         host.Start();
         Engine.Run(1);
-        host.Stop();
         return host;
     }
 }

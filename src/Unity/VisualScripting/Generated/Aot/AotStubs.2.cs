@@ -1,7 +1,5 @@
 using System;
 using DG.Tweening;
-using ES3Internal;
-using JetBrains.Annotations;
 using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.Scripting;
@@ -15,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// invokers they reference would go with it.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub is marked Preserve on its own, because keeping the class alone does not keep

@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// them. If a stub is stripped, the instantiations it references lose that reference too.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Every stub uses UnityEngine.Object as the operand type, whatever component its name

@@ -5,7 +5,6 @@ using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 using UnityEngine.Scripting;
 using UnityEngine.UI;
-using UnityEngine.Playables;
 using System.Runtime.CompilerServices;
 
 namespace Unity.VisualScripting.Generated.Aot
@@ -15,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// attribute too, because a class that is kept can still lose members.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 		/// <summary>
 		/// Each method keeps one operator for one engine type. Its name joins namespace, type and

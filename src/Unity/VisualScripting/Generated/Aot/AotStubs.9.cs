@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// keeps both. Calling any of these methods dereferences null and throws.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 		/// <summary>
 		/// Method names follow Type_Member for the member a graph uses. The body only has to
