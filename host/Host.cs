@@ -21,7 +21,7 @@ public class Host
     }
 
     /// <summary>
-    /// Clears the engine, registers the scenes and loads the boot scene.
+    /// Clears the engine, registers the scenes and boots: after a second the title is open.
     /// </summary>
     public void Start()
     {
@@ -34,7 +34,7 @@ public class Host
         if (Engine.Scenes.ContainsKey(Scenes.Boot))
         {
             SceneManager.LoadScene(Scenes.Boot);
-            Engine.Step();
+            Engine.Run(1);
         }
     }
 

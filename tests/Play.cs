@@ -37,7 +37,6 @@ public static class Play
         Sdata.Unload();
         var host = new Host(output);
         host.Start();
-        Engine.Run(1);
         return host;
     }
 }
