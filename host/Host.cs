@@ -44,7 +44,7 @@ public class Host
         SceneManager.sceneLoaded -= Loaded;
     }
 
-    void Log(string text, string stack, LogType type) { output.WriteLine(type == LogType.Log ? text : type + ": " + text); }
+    void Log(string text, string stack, LogType type) { output.WriteLine(type == LogType.Log ? text : type + ": " + text + stack); }
 
     void Loaded(Scene scene, LoadSceneMode mode) { output.WriteLine("scene " + scene.name + " loaded (" + mode + ")"); }
 

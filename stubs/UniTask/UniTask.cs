@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using DG.Tweening;
 using UnityEngine;
@@ -48,7 +49,7 @@ namespace Cysharp.Threading.Tasks
 
         internal void GetResult()
         {
-            if (error != null) throw error;
+            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
         }
     }
 

@@ -111,9 +111,14 @@ namespace UnityEngine
             Live.Add(g);
         }
 
-        internal static void Added(Component c)
+        internal static void Track(Component c)
         {
             if (c is MonoBehaviour mb) behaviours.Add(mb);
+        }
+
+        internal static void Added(Component c)
+        {
+            Track(c);
             if (deferring > 0) pending.Add(c);
             else if (c.go.activeInHierarchy && Live.Contains(c.go)) Wake(c);
         }

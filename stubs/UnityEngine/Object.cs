@@ -163,16 +163,19 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>
+        /// An active object by name; a name with slashes is a path ending at that object.
+        /// </summary>
         public static GameObject Find(string name)
         {
-            if (name.Contains('/'))
-            {
-                var parts = name.Trim('/').Split('/', 2);
-                var root = Engine.Live.FirstOrDefault(g => g.tf.parent == null && g.name == parts[0] && g.activeInHierarchy);
-                var t = root == null ? null : root.transform.Find(parts[1]);
-                return t != null && t.gameObject.activeInHierarchy ? t.gameObject : null;
-            }
-            return Engine.Live.FirstOrDefault(g => g.name == name && g.activeInHierarchy);
+            var parts = name.Trim('/').Split('/');
+            return Engine.Live.FirstOrDefault(g => g.activeInHierarchy && Matches(g.tf, parts, parts.Length - 1));
+        }
+
+        static bool Matches(Transform t, string[] parts, int i)
+        {
+            if (t == null || t.gameObject.name != parts[i]) return false;
+            return i == 0 || Matches(t.parent, parts, i - 1);
         }
 
         public static GameObject[] FindGameObjectsWithTag(string tag)
@@ -265,6 +268,7 @@ namespace UnityEngine
             {
                 var made = (Component)Activator.CreateInstance(c.GetType(), true);
                 g.Attach(made);
+                Engine.Track(made);
                 map[c] = made;
             }
             Engine.Register(g);
