@@ -72,7 +72,6 @@ namespace UnityEngine
         public bool orthographic = true;
         public float orthographicSize = 5;
         public float aspect = 16f / 9f;
-        public static Camera main { get { return Object.FindObjectOfType<Camera>(); } }
     }
 
     public class Canvas : Behaviour

@@ -17,7 +17,6 @@ namespace UnityEngine
         internal class SceneData
         {
             public string name;
-            public bool loaded = true;
         }
 
         internal static readonly List<GameObject> Live = new List<GameObject>();
@@ -97,11 +96,7 @@ namespace UnityEngine
 
         internal static void Call(Component c, MethodInfo m)
         {
-            try
-            {
-                var result = m.Invoke(c, null);
-                if (result is IEnumerator e && c is MonoBehaviour mb && m.Name == "Start") StartCoroutine(mb, e);
-            }
+            try { m.Invoke(c, null); }
             catch (TargetInvocationException e) { Debug.LogException(e.InnerException); }
         }
 
@@ -264,7 +259,7 @@ namespace UnityEngine
                 foreach (var g in Live.Where(g => g.sceneData != Kept).ToArray()) DestroyNow(g);
             }
             var scene = new SceneData { name = name };
-            if (mode == LoadSceneMode.Single || active == null || !active.loaded) active = scene;
+            if (mode == LoadSceneMode.Single || active == null) active = scene;
             var outer = building;
             building = scene;
             try
@@ -291,14 +286,7 @@ namespace UnityEngine
             public bool Due()
             {
                 if (owner.destroyed || !owner.go.activeInHierarchy) return false;
-                switch (wait)
-                {
-                    case WaitForSeconds _: return Time.time >= until;
-                    case WaitForSecondsRealtime _: return Time.unscaledTime >= until;
-                    case AsyncOperation op: return op.isDone;
-                    case Coroutine c: return !routines.Any(r => r.handle == c);
-                    default: return Time.frameCount > frame;
-                }
+                return wait is WaitForSeconds ? Time.time >= until : Time.frameCount > frame;
             }
         }
 
@@ -340,7 +328,6 @@ namespace UnityEngine
                 r.wait = y;
                 r.frame = Time.frameCount;
                 if (y is WaitForSeconds w) r.until = Time.time + w.seconds;
-                if (y is WaitForSecondsRealtime wr) r.until = Time.unscaledTime + wr.seconds;
                 return;
             }
         }
@@ -358,17 +345,10 @@ namespace UnityEngine
         public WaitForSeconds(float seconds) { this.seconds = seconds; }
     }
 
-    public class WaitForSecondsRealtime
-    {
-        internal readonly float seconds;
-        public WaitForSecondsRealtime(float time) { seconds = time; }
-    }
-
     public class AsyncOperation
     {
         Action<AsyncOperation> done;
         public bool isDone { get; private set; }
-        public float progress { get { return isDone ? 1 : 0; } }
 
         public event Action<AsyncOperation> completed
         {

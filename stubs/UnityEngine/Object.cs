@@ -43,7 +43,6 @@ namespace UnityEngine
         {
             if (original == null) throw new ArgumentException("The Object you want to instantiate is null.");
             GameObject source = original is Component c ? c.gameObject : original as GameObject;
-            if (source == null) return (T)Cloner.CopyAsset(original);
             var map = new Dictionary<Object, Object>();
             GameObject copy = Cloner.CloneTree(source, map);
             copy.name = source.name + "(Clone)";
@@ -58,7 +57,6 @@ namespace UnityEngine
         }
 
         public static void Destroy(Object obj) { Engine.Destroy(obj); }
-        public static void DestroyImmediate(Object obj) { Engine.DestroyNow(obj); }
         public static void DontDestroyOnLoad(Object target) { Engine.KeepOnLoad(target); }
 
         public static T[] FindObjectsOfType<T>() where T : Object
@@ -66,8 +64,6 @@ namespace UnityEngine
             return Engine.Live.Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<T>()
                 .Where(t => !(t is Behaviour b) || b.enabled).ToArray();
         }
-
-        public static T FindObjectOfType<T>() where T : Object { return FindObjectsOfType<T>().FirstOrDefault(); }
     }
 
     public sealed class GameObject : Object
@@ -242,8 +238,6 @@ namespace UnityEngine
         public void StopCoroutine(Coroutine routine) { Engine.StopCoroutine(this, routine); }
         public void StopCoroutine(IEnumerator routine) { Engine.StopCoroutine(this, routine); }
         public void StopAllCoroutines() { Engine.StopCoroutine(this, null); }
-
-        public static void print(object message) { Debug.Log(message); }
     }
 
     /// <summary>
@@ -275,14 +269,6 @@ namespace UnityEngine
             foreach (Transform child in source.transform)
                 Copy(child.gameObject, map).transform.SetParent(g.transform, false);
             return g;
-        }
-
-        internal static Object CopyAsset(Object original)
-        {
-            var copy = (Object)Activator.CreateInstance(original.GetType(), true);
-            CopyFields(original, copy, new Dictionary<Object, Object>());
-            copy.name = original.name + "(Clone)";
-            return copy;
         }
 
         static void CopyFields(object from, object to, Dictionary<Object, Object> map)

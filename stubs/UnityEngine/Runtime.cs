@@ -101,8 +101,6 @@ namespace UnityEngine
 
         public static void InitState(int seed) { rng = new System.Random(seed); }
         public static int Range(int minInclusive, int maxExclusive) { return maxExclusive <= minInclusive ? minInclusive : rng.Next(minInclusive, maxExclusive); }
-        public static float Range(float minInclusive, float maxInclusive) { return minInclusive + (float)rng.NextDouble() * (maxInclusive - minInclusive); }
-        public static float value { get { return (float)rng.NextDouble(); } }
     }
 
     public class TextAsset : Object
@@ -182,8 +180,6 @@ namespace UnityEngine.SceneManagement
         readonly Engine.SceneData data;
         internal Scene(Engine.SceneData data) { this.data = data; }
         public string name { get { return data?.name; } }
-        public bool isLoaded { get { return data != null && data.loaded; } }
-        public bool IsValid() { return data != null; }
     }
 
     public static class SceneManager
