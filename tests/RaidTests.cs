@@ -100,7 +100,7 @@ public class RaidTests
         var host = Raid(2);
         host.Command("click BtStart");
         int up = Game.Up;
-        Play.Get<MgrWave>("MgrGame").DebugCountDown();
+        host.Command("click BtCountDown");
         host.Command("wait 2.5");
         Assert.Equal("99s", Play.Get<TMP_Text>("TxtCount").text);
         Assert.Equal(up + Const.A_Cost, Game.Up);
