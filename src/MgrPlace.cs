@@ -250,11 +250,11 @@ public class MgrPlace : SerializedMonoBehaviour
         const int start_col = 4;
         const int end_col = 10;
         var p = new PathFinder(gridField, obstacle);
-        // Only columns 4 to 9 are reset and recoloured; cells outside that range keep whatever tag
+        // Rows 4 to 10, the ones searched, are reset and recoloured; other cells keep whatever tag
         // and colour they had.
         var res = p.FindCriticalCells(new Vector2Int(4, 4), start_col, end_col);
 
-        for (int i = start_col; i < end_col; i++)
+        for (int i = start_col; i <= end_col; i++)
         {
             for (int j = 0; j < 9; j++)
             {

@@ -144,6 +144,14 @@ public class PlaceTests
 
         host.Command("click BtClearField");
         Assert.Equal(("Cell", Tile), (GameObject.Find("Cell4_5").tag, Play.Get<Image>("Cell4_5").color));
+
+        // The search reaches row 10, and so does the reset.
+        Game.Up = 100;
+        for (int c = 1; c < 9; c++)
+            host.Command("drag " + (c < 5 ? "Knight_" + c : "Brave_" + (c - 4)) + " Cell9_" + c);
+        Assert.Equal("UnCell", GameObject.Find("Cell10_0").tag);
+        host.Command("click BtClearField");
+        Assert.Equal("Cell", GameObject.Find("Cell10_0").tag);
     }
 
     [Fact]
