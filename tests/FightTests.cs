@@ -34,7 +34,7 @@ public class FightTests
         host.Command("click BtStart");
     }
 
-    static T Unit<T>() where T : B_Unit { return Object.FindObjectOfType<T>(); }
+    static T Unit<T>() where T : B_Unit { return Object.FindObjectsOfType<T>().First(); }
 
     static void StepUntil(Func<bool> done, string what = "the awaited event")
     {
