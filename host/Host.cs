@@ -73,7 +73,8 @@ public class Host
             output.WriteLine(e.Message);
             return;
         }
-        Engine.Step();
+        // A hand's input is a few frames apart: the frame it lands in and two more.
+        Engine.Run(Engine.FrameTime * 3);
     }
 
     static GameObject Find(string name)

@@ -246,8 +246,8 @@ public class FightTests
         Until(Time.time + 3);
         Assert.Equal(30, slime.Hp);
 
-        host.Command("click BtStart");
         float start = Time.time;
+        host.Command("click BtStart");
         StepUntil(() => slime.Hp < 30, "hit");
         Assert.InRange(Time.time - start, 0.5f, 1.2f);
         host.Command("click BtStart");
