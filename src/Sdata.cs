@@ -128,12 +128,4 @@ public class Sdata
 		Defaults((int)E_Sdata.Fort);
 		Save();
 	}
-
-	/// <summary>
-	/// Drops the loaded data, so the next use reads the files again.
-	/// </summary>
-	public static void Unload()
-	{
-		instance = null;
-	}
 }

@@ -288,7 +288,7 @@ public class FightTests
         }
         Assert.Equal(20, Game.NowWave);
         Assert.Empty(Object.FindObjectsOfType<B_Monster>());
-        Sdata.Unload();
+        Play.ReloadSaves();
         int result = Sdata.I.s_Fort[0].results[0];
         Assert.InRange(result, 2, 6);
         Assert.Equal("Clear! Rank " + "EDCBA"[result - 2], Play.Get<TMPro.TMP_Text>("TxtResult").text);

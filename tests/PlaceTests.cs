@@ -175,7 +175,7 @@ public class PlaceTests
 
         // The saved file outlives the loaded data and the scene: a retried raid loads it, paying
         // from the raid's initial UP whatever was spent since.
-        Sdata.Unload();
+        Play.ReloadSaves();
         Assert.Equal("Knight_1", Sdata.I.s_Fort[0].preset1[0][0, 3]);
         Play.Get<MgrTransition>("MgrTransition").Retry();
         host.Command("wait 0.1");
@@ -230,7 +230,7 @@ public class PlaceTests
         Assert.Equal((70, "70"), (Game.Gold, Text("TxtGold")));
         Assert.False(PC.I.ConsGold(71));
         Assert.Equal((70, "70"), (Game.Gold, Text("TxtGold")));
-        Sdata.Unload();
+        Play.ReloadSaves();
         Assert.Equal(70, Sdata.I.Setting[9]);
 
         Assert.True(PC.I.ConsUp(35, 2));

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Reflection;
 using UnityEngine;
 
 /// <summary>
@@ -16,7 +17,15 @@ public static class Play
         Engine.Reset();
         Saves = Path.Combine(Path.GetTempPath(), "td-tests", Path.GetRandomFileName());
         Application.persistentDataPath = Saves;
-        Sdata.Unload();
+        Play.ReloadSaves();
+    }
+
+    /// <summary>
+    /// Drops the loaded save data, so that the next use reads the files again.
+    /// </summary>
+    public static void ReloadSaves()
+    {
+        typeof(Sdata).GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
     }
 
     /// <summary>
@@ -34,7 +43,7 @@ public static class Play
     {
         Fresh();
         before?.Invoke();
-        Sdata.Unload();
+        Play.ReloadSaves();
         var host = new Host(output);
         host.Start();
         return host;

@@ -109,7 +109,7 @@ public class RaidTests
         Assert.True(GameObject.Find("ResultPanel") != null);
         Assert.Equal("Failed", Play.Get<TMP_Text>("TxtResult").text);
         Assert.Equal(0, Time.timeScale);
-        Sdata.Unload();
+        Play.ReloadSaves();
         Assert.Equal(1, Sdata.I.s_Fort[0].results[1]);
     }
 

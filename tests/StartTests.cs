@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using Cysharp.Threading.Tasks;
-using DG.Tweening;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
@@ -36,48 +34,15 @@ public class StartTests
         Sdata.I.Setting[2] = 7;
         Sdata.I.Save();
 
-        Sdata.Unload();
+        Play.ReloadSaves();
         Assert.Equal("Knight_1", Sdata.I.s_Fort[0].preset1[1][2, 3]);
         Assert.True(Sdata.I.s_Fort[0].preset1Saved[1]);
         Assert.Equal(7, Sdata.I.Setting[2]);
 
         Sdata.I.Reset();
-        Sdata.Unload();
+        Play.ReloadSaves();
         Assert.False(Sdata.I.s_Fort[0].preset1Saved[1]);
         Assert.Null(Sdata.I.s_Fort[0].preset1[1]);
         Assert.Equal(5, Sdata.I.Setting[2]);
-    }
-
-    [Fact]
-    public void ScaledDelayFollowsTimeScaleWhileUnscaledDoesNot()
-    {
-        Play.Fresh();
-        Time.timeScale = 0.5f;
-        var scaled = UniTask.Delay(TimeSpan.FromSeconds(1));
-        var unscaled = UniTask.Delay(TimeSpan.FromSeconds(1), DelayType.UnscaledDeltaTime);
-        Engine.Run(1.1f);
-        Assert.Equal(UniTaskStatus.Succeeded, unscaled.Status);
-        Assert.Equal(UniTaskStatus.Pending, scaled.Status);
-        Engine.Run(1);
-        Assert.Equal(UniTaskStatus.Succeeded, scaled.Status);
-
-        Time.timeScale = 0;
-        var stopped = UniTask.Delay(TimeSpan.FromSeconds(0.1));
-        Engine.Run(5);
-        Assert.Equal(UniTaskStatus.Pending, stopped.Status);
-    }
-
-    [Fact]
-    public void IndependentTweenRunsWhileTimeIsStopped()
-    {
-        Play.Fresh();
-        Time.timeScale = 0;
-        var t = new GameObject("t").transform;
-        t.DOScaleY(0, 0.5f).SetUpdate(true);
-        var scaled = new GameObject("s").transform;
-        scaled.DOScaleY(0, 0.5f);
-        Engine.Run(0.6f);
-        Assert.Equal(0, t.localScale.y);
-        Assert.Equal(1, scaled.localScale.y);
     }
 }

@@ -53,7 +53,7 @@ public class TitleTests
         Assert.Equal(ja, knight.u_name);
 
         host.Command("click BtReset");
-        Sdata.Unload();
+        Play.ReloadSaves();
         Assert.Equal(5, Sdata.I.Setting[2]);
         Assert.Equal(0, Sdata.I.s_Fort[0].results[0]);
     }
@@ -73,12 +73,12 @@ public class TitleTests
         Assert.Equal((1440, 810), (Screen.width, Screen.height));
         host.Command("set TgInitRange false");
         Assert.Equal(0, Sdata.I.Setting[11]);
-        Sdata.Unload();
+        Play.ReloadSaves();
         Assert.Equal(5, Sdata.I.Setting[2]);
 
         host.Command("set SliderSSE 8");
         host.Command("click BtSave");
-        Sdata.Unload();
+        Play.ReloadSaves();
         Assert.Equal(8, Sdata.I.Setting[2]);
         host.Command("wait 0.2");
         Assert.Null(GameObject.Find("Settings"));
