@@ -121,7 +121,8 @@ public class Host
     }
 
     /// <summary>
-    /// Prints the active texts and values under the object, or in every loaded scene.
+    /// Prints the active texts and values under the object, or in every loaded scene, but for
+    /// what is scaled to nothing (a folded menu, a hidden button).
     /// </summary>
     void Show(GameObject root)
     {
@@ -130,7 +131,8 @@ public class Host
         {
             var value = c is TMP_Text t ? t.text.Replace("\n", " ") : c is Slider s ? s.value.ToString(CultureInfo.InvariantCulture)
                 : c is TMP_Dropdown d ? d.options[d.value] : c is Toggle g ? (g.isOn ? "on" : "off") : "";
-            if (value != "") output.WriteLine(c.name + ": " + value);
+            var scale = c.transform.lossyScale;
+            if (value != "" && scale.x != 0 && scale.y != 0) output.WriteLine(c.name + ": " + value);
         }
     }
 }
