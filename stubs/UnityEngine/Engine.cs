@@ -256,7 +256,6 @@ namespace UnityEngine
             if (mode == LoadSceneMode.Single)
             {
                 foreach (var g in Live.Where(g => g.sceneData != Kept && g.transform.parent == null).ToArray()) DestroyNow(g);
-                foreach (var g in Live.Where(g => g.sceneData != Kept).ToArray()) DestroyNow(g);
             }
             var scene = new SceneData { name = name };
             if (mode == LoadSceneMode.Single || active == null) active = scene;
