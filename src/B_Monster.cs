@@ -24,11 +24,7 @@ public class B_Monster : MonoBehaviour
 
 	public void Activate()
 	{
-		var row = D_Mons.GetEntity(name);
-		Hp = row.Hp;
-		At = row.At;
-		De = row.De;
-		Ms = row.Ms;
+		Hp = D_Mons.GetEntity(name).Hp;
 		agent = GetComponent<NavMeshAgent2D>();
 		Apply();
 	}
