@@ -174,14 +174,21 @@ namespace UnityEngine
                     if (c is MonoBehaviour mb)
                     {
                         routines.RemoveAll(r => r.owner == mb);
-                        if (mb.enabledOnce) { mb.enabledOnce = false; Send(mb, "OnDisable"); }
+                        Disable(mb);
                     }
+        }
+
+        static void Disable(MonoBehaviour mb)
+        {
+            if (!mb.enabledOnce) return;
+            mb.enabledOnce = false;
+            Send(mb, "OnDisable");
         }
 
         internal static void Toggled(MonoBehaviour mb, bool on)
         {
             if (on) Wake(mb);
-            else if (mb.enabledOnce) { mb.enabledOnce = false; Send(mb, "OnDisable"); }
+            else Disable(mb);
         }
 
         internal static void Destroy(Object obj)
@@ -203,7 +210,7 @@ namespace UnityEngine
             }
             else if (obj is Component c)
             {
-                if (c is MonoBehaviour mb && mb.enabledOnce) { mb.enabledOnce = false; Send(mb, "OnDisable"); }
+                if (c is MonoBehaviour mb) Disable(mb);
                 Kill(c);
                 c.go.components.Remove(c);
             }
