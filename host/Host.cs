@@ -4,6 +4,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using FunkyCode;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -30,6 +31,7 @@ public class Host
         Engine.Reset();
         Application.logMessageReceived += Log;
         SceneManager.sceneLoaded += Loaded;
+        Screen.resolutionSet += Resized;
         Scenes.Register();
         if (Engine.Scenes.ContainsKey(Scenes.Boot))
         {
@@ -42,14 +44,18 @@ public class Host
     {
         Application.logMessageReceived -= Log;
         SceneManager.sceneLoaded -= Loaded;
+        Screen.resolutionSet -= Resized;
     }
 
     void Log(string text, string stack, LogType type) { output.WriteLine(type == LogType.Log ? text : type + ": " + text + stack); }
 
     void Loaded(Scene scene, LoadSceneMode mode) { output.WriteLine("scene " + scene.name + " loaded (" + mode + ")"); }
 
+    void Resized() { output.WriteLine("screen " + Screen.width + "x" + Screen.height); }
+
     /// <summary>
-    /// click NAME, drag NAME TARGET, hover NAME, set NAME VALUE, wait SECONDS, show [NAME].
+    /// click NAME, drag NAME TARGET, hover NAME, set NAME VALUE, wait SECONDS, show [NAME],
+    /// look NAME, load SCENE.
     /// </summary>
     public void Command(string line)
     {
@@ -65,6 +71,8 @@ public class Host
                 case "set": Set(Find(words[1]), words.Length > 2 ? words[2] : ""); break;
                 case "wait": Engine.Run(float.Parse(words[1], CultureInfo.InvariantCulture)); return;
                 case "show": Show(words.Length > 1 ? Find(words[1]) : null); return;
+                case "look": Look(Find(words[1])); return;
+                case "load": SceneManager.LoadScene(words[1]); break;
                 default: output.WriteLine("unknown command: " + words[0]); return;
             }
         }
@@ -130,9 +138,30 @@ public class Host
         foreach (var c in shown)
         {
             var value = c is TMP_Text t ? t.text.Replace("\n", " ") : c is Slider s ? s.value.ToString(CultureInfo.InvariantCulture)
-                : c is TMP_Dropdown d ? d.options[d.value] : c is Toggle g ? (g.isOn ? "on" : "off") : "";
+                : c is TMP_Dropdown d ? d.options[d.value] : c is Toggle g ? (g.isOn ? "on" : "off") : c is TextMesh m ? m.text : "";
             var scale = c.transform.lossyScale;
             if (value != "" && scale.x != 0 && scale.y != 0) output.WriteLine(c.name + ": " + value);
         }
     }
+
+    /// <summary>
+    /// Prints where the object stands and, where it has one, how its Graphic, SpriteRenderer or
+    /// Light2D draws it.
+    /// </summary>
+    void Look(GameObject target)
+    {
+        var t = target.transform;
+        var drawn = target.GetComponent<Graphic>() is Graphic g ? Drawn(g.color, (g as Image)?.sprite, g.enabled)
+            : target.GetComponent<SpriteRenderer>() is SpriteRenderer r ? Drawn(r.color, r.sprite, r.enabled)
+            : target.GetComponent<Light2D>() is Light2D l ? Drawn(l.color, null, l.enabled) : "";
+        output.WriteLine(target.name + ": at " + Number(t.position.x) + " " + Number(t.position.y) + ", rotation " + Number(t.eulerAngles.z)
+            + ", scale " + Number(t.localScale.x) + " " + Number(t.localScale.y) + " " + Number(t.localScale.z) + drawn);
+    }
+
+    static string Drawn(Color color, Sprite sprite, bool enabled)
+    {
+        return ", color " + color + (sprite != null ? ", sprite " + sprite.name : "") + (enabled ? ", enabled" : ", disabled");
+    }
+
+    static string Number(float value) { return value.ToString("0.##", CultureInfo.InvariantCulture); }
 }

@@ -68,12 +68,15 @@ namespace UnityEngine
     {
         public static int width = 960, height = 540;
         public static bool fullScreen;
+        // Raised each time the game sets the window size, for the host to show it.
+        public static event Action resolutionSet;
 
         public static void SetResolution(int width, int height, bool fullscreen)
         {
             Screen.width = width;
             Screen.height = height;
             fullScreen = fullscreen;
+            resolutionSet?.Invoke();
         }
     }
 
