@@ -139,6 +139,11 @@ public class C_Cleric : B_Unit
 
         foreach (Collider2D col in cols)
         {
+            if (col == null)
+            {
+                continue;
+            }
+
             B_Unit unit = col.GetComponent<B_Unit>();
 
             //1項目でもSleepが見つかったら、重複なしでresultDictに追加

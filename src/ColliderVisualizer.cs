@@ -36,11 +36,11 @@ public class ColliderVisualizer : MonoBehaviour
         // Direction 1 is the Y axis, which matches the capsule mesh, so it needs no rotation.
         if (capsuleCollider.direction == 0)
         {
-            primitive.transform.rotation = Quaternion.Euler(90, 0, 0);
+            primitive.transform.rotation = Quaternion.Euler(0, 0, 90);
         }
         if (capsuleCollider.direction == 2)
         {
-            primitive.transform.rotation = Quaternion.Euler(0, 0, 90);
+            primitive.transform.rotation = Quaternion.Euler(90, 0, 0);
         }
         // Scale is fixed at one because the primitive is a child and already takes the parent's
         // scale.

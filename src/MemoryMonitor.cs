@@ -23,9 +23,9 @@ public class MemoryMonitor : MonoBehaviour
         if (Debug.isDebugBuild)
         {
             m_timeUntilNextInterval -= Time.deltaTime;
-            // timeScale over deltaTime makes a scaled rate, so slow motion shows a lower rate and
-            // a pause gives 0.
-            m_accumulated += Time.timeScale / Time.deltaTime;
+            // timeScale over the real frame time makes a scaled rate, so slow motion shows a lower
+            // rate and a pause gives 0.
+            m_accumulated += Time.timeScale / Time.unscaledDeltaTime;
             ++m_numFrames;
 
             string showString;

@@ -284,9 +284,7 @@ public class MgrPlace : SerializedMonoBehaviour
         {
             for (int j = 0; j < gridField.GetLength(1); j++)
             {
-                // Matching uses Contains, so a target whose name is a substring of another unit's
-                // name clears that unit's cells as well.
-                if (!string.IsNullOrEmpty(gridField[i, j]) && gridField[i, j].Contains(target))
+                if (!string.IsNullOrEmpty(gridField[i, j]) && gridField[i, j] == target)
                 {
                     gridField[i, j] = null;
                 }
@@ -310,7 +308,7 @@ public class MgrPlace : SerializedMonoBehaviour
         nowImg.gameObject.GetComponent<RectTransform>().position = scr_nowImg.initPos;
         if (isOverlap)
         {
-            nowImg.color = new Color(imgUnit.color.r, imgUnit.color.g, imgUnit.color.b, 1f);
+            nowImg.color = new Color(nowImg.color.r, nowImg.color.g, nowImg.color.b, 1f);
         }
 
         // An icon belonging to the role tab not currently shown is hidden after returning home.
@@ -355,7 +353,7 @@ public class MgrPlace : SerializedMonoBehaviour
         {
             for (int j = 0; j < gridField.GetLength(1); j++)
             {
-                if (!string.IsNullOrEmpty(gridField[i, j]) && gridField[i, j].Contains(name))
+                if (!string.IsNullOrEmpty(gridField[i, j]) && gridField[i, j] == name)
                 {
                     gridField[i, j] = null;
                 }
@@ -369,7 +367,7 @@ public class MgrPlace : SerializedMonoBehaviour
         {
             for (int j = 0; j < gridField.GetLength(1); j++)
             {
-                if (!string.IsNullOrEmpty(gridField[i, j]) && gridField[i, j].Contains(newName))
+                if (!string.IsNullOrEmpty(gridField[i, j]) && gridField[i, j] == newName)
                 {
                     gridField[i, j] = oldName;
                 }

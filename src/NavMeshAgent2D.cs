@@ -74,7 +74,11 @@ public class NavMeshAgent2D : MonoBehaviour
 
         var path = new UnityEngine.AI.NavMeshPath();
         //Pathの計算
-        UnityEngine.AI.NavMesh.CalculatePath(current , target , GetAreaMask(), path);
+        // With no path found there are no corners, and the agent stays still.
+        if (!UnityEngine.AI.NavMesh.CalculatePath(current , target , GetAreaMask(), path))
+        {
+            return;
+        }
 
         var wayPoint = (Vector2)path.corners[0];
 

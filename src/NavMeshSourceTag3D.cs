@@ -80,7 +80,9 @@ public class NavMeshSourceTag3D : MonoBehaviour
             src.area = 0;               // area = 0 は Walkable に対応
 
             sources.Add(src);
-            bounds.Encapsulate(meshFilter.sharedMesh.bounds);
+            // The mesh's bounds are local: its eight corners are taken into world space.
+            for (int i = 0; i < 8; i++)
+                bounds.Encapsulate(src.transform.MultiplyPoint3x4(mesh.bounds.center + Vector3.Scale(mesh.bounds.extents, new Vector3(i % 2 * 2 - 1, i / 2 % 2 * 2 - 1, i / 4 * 2 - 1))));
         }
 
         foreach (var boxcollider2D in m_BoxColliders)

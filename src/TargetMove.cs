@@ -11,11 +11,8 @@ public class TargetMove : MonoBehaviour
     
     void Update()
     {
-        // At the target the difference is zero and normalized gives zero, so the object stops
-        // there.
-        Vector3 direction = (targetPosition - transform.position).normalized;
-
-        transform.position += direction * Time.deltaTime * speed;
+        // The last step ends on the target, so the object stops there.
+        transform.position = Vector3.MoveTowards(transform.position, targetPosition, Time.deltaTime * speed);
 
         Collider2D collider = CheckOverlapCircle();
 

@@ -36,6 +36,11 @@ public class ComponentTests
         var stopped = agent.transform.position;
         Engine.Step();
         Assert.Equal(stopped, agent.transform.position);
+
+        // With no area to walk on no path is found, and the agent stays put.
+        agent.areaMask = 0;
+        agent.SetDestination(Vector2.zero);
+        Assert.Equal(stopped, agent.transform.position);
     }
 
     [Fact]
@@ -86,7 +91,7 @@ public class ComponentTests
 
         rock.enabled = false;
         Engine.Run(5);
-        Assert.True(Vector3.Distance(mover.transform.position, mover.targetPosition) <= mover.speed * Engine.FrameTime);
+        Near(mover.targetPosition, mover.transform.position);
     }
 
     [Fact]
@@ -137,7 +142,8 @@ public class ComponentTests
         Assert.Equal(Vector3.one * 3, Shown(root.transform.Find("Ball").GetComponent<Collider>()).localScale);
         var pill = Shown(capsule);
         Assert.Equal(new Vector3(1, 2, 1), pill.localScale);
-        Assert.Equal(90, pill.eulerAngles.x, 1);
+        // Direction 0 lays the capsule's long axis along X.
+        Assert.Equal(1, Mathf.Abs((pill.rotation * new Vector3(0, 1, 0)).x), 3);
         Assert.Null(Shown(root.transform.Find("Off").GetComponent<Collider>()));
 
         box.size = Vector3.one;
@@ -214,7 +220,7 @@ public class ComponentTests
             }
             return g;
         }
-        Tagged("Ground", Vector3.zero, typeof(MeshFilter)).GetComponent<MeshFilter>().sharedMesh =
+        Tagged("Ground", new Vector3(-3, 0, 0), typeof(MeshFilter)).GetComponent<MeshFilter>().sharedMesh =
             new Mesh { bounds = new Bounds(Vector3.zero, Vector3.one * 2) };
         Tagged("Empty", Vector3.zero, typeof(MeshFilter));
         Tagged("Wall", new Vector3(5, 0, 0), typeof(BoxCollider2D)).GetComponent<BoxCollider2D>().size = new Vector2(2, 2);
@@ -231,7 +237,7 @@ public class ComponentTests
             s => Assert.Equal((NavMeshBuildSourceShape.Mesh, 0), (s.shape, s.area)),
             s => Assert.Equal((NavMeshBuildSourceShape.Box, 0, new Vector3(2, 2, 0), new Vector3(5, 0, 0)), (s.shape, s.area, s.size, s.transform.translation)),
             s => Assert.Equal((NavMeshBuildSourceShape.Box, 1, new Vector3(0, -5, 0)), (s.shape, s.area, s.transform.translation)));
-        Near(new Vector3(-1, -5.5f, -1), bounds.min);
+        Near(new Vector3(-4, -5.5f, -1), bounds.min);
         Near(new Vector3(6, 1, 1), bounds.max);
     }
 }

@@ -222,10 +222,16 @@ namespace UnityEngine.AI
     public static class NavMesh
     {
         /// <summary>
-        /// No mesh is baked here: the path is the straight line from source to target.
+        /// No mesh is baked here: the path is the straight line from source to target, or none
+        /// when the mask allows no area.
         /// </summary>
         public static bool CalculatePath(Vector3 sourcePosition, Vector3 targetPosition, int areaMask, NavMeshPath path)
         {
+            if (areaMask == 0)
+            {
+                path.corners = new Vector3[0];
+                return false;
+            }
             path.corners = new[] { sourcePosition, targetPosition };
             return true;
         }
