@@ -1,116 +1,46 @@
-using BansheeGz.BGDatabase;
 using UnityEngine;
 
-/// <summary>
-/// Enemy attack grows by 210% of its base per level above 1, rounded up. Example: base 10 at Lv 3
-/// gives 10 + ceil(2 * 10 * 2.1) = 52. Lv 1 returns the base; Lv 0 or below shrinks it.
-/// </summary>
-public class CalcMonsAt : BGCodedFieldDelegateI<int>
+public class Const
 {
-	public int Get(BGCodedFieldContext context)
+	public Const()
 	{
-		var e = context.Entity;
-		int Base = e.Get<int>("B_At");
-		int Lv = e.Get<int>("Lv");
-		int result = 0;
-		Base += Mathf.CeilToInt((Lv - 1) * Base * 2.1f);
-		result = Base;
-		return result;
 	}
-}
 
+	/// <summary>
+	/// Balance values read across the game; readonly fields, so they are fixed once the class
+	/// loads.
+	/// </summary>
+	public static readonly float Interval = 5;
+	public static readonly int RepeatWave = 5;
+	public static readonly int RepeatRaid = 2;
+	public static readonly int LastRaid = 15;
 
+	public static readonly int U_Cost = 10;
+	public static readonly int P_Cost = 3;
+	public static readonly int L_Cost = 12;
+	public static readonly int A_Cost = 18;
 
+	public static readonly int InitUp = 35;
+	public static readonly int InitUp2 = 5;
 
-/// <summary>
-/// Same curve as enemy attack, applied to base defence.
-/// </summary>
-public class CalcMonsDe : BGCodedFieldDelegateI<int>
-{
-	public int Get(BGCodedFieldContext context)
-	{
-		var e = context.Entity;
-		int Base = e.Get<int>("B_De");
-		int Lv = e.Get<int>("Lv");
-		int result = 0;
-		Base += Mathf.CeilToInt((Lv - 1) * Base * 2.1f);
-		result = Base;
-		return result;
-	}
-}
+	public static readonly int OnFortBonus = 50;
+	public static readonly int SeedHate = 20;
 
+	public static readonly float AddRange = 0.3f;
 
-public class CalcMons
-{
-}
+	public static readonly int MaxFortLv = 80;
+	public static readonly int MaxBoostLv = 4;
+	public static readonly int StageBonus = 2;
 
-public class CalcUnitHp : BGCodedFieldDelegateI<int>
-{
-	public int Get(BGCodedFieldContext context)
-	{
-		var e = context.Entity;
-		// Base HP is stored as a float and truncated before scaling, so any fraction is lost
-		// before the level growth.
-		int Base = (int)e.Get<float>("B_Hp");
-		int Lv = e.Get<int>("Lv");
-		int result = 0;
-		Base += Mathf.CeilToInt((Lv - 1) * Base * 2.1f);
-		result = Base;
-		return result;
-	}
-}
+	/// <summary>
+	/// Cap on held gold.
+	/// </summary>
+	public static readonly int MaxGold = 999990;
 
-public class CalcUnitAt : BGCodedFieldDelegateI<int>
-{
-	public int Get(BGCodedFieldContext context)
-	{
-		var e = context.Entity;
-		int Base = e.Get<int>("B_At");
-		float Add = e.Get<float>("A_At");
-		int Lv = e.Get<int>("Lv");
-		// Linear growth: base plus the per-level add times (Lv - 1), floored. Base 10, add 1.5, Lv
-		// 4 gives 14.
-		return Mathf.FloorToInt(Base + (Add * (Lv-1)));
-	}
-}
-public class CalcUnitCr : BGCodedFieldDelegateI<int>
-{
-	public int Get(BGCodedFieldContext context)
-	{
-		var e = context.Entity;
-		int Base = e.Get<int>("B_Cr");
-		float Add = e.Get<float>("A_Cr");
-		int Lv = e.Get<int>("Lv");
-		return Mathf.FloorToInt(Base + (Add * (Lv-1)));
-	}
-}
-public class CalcUnitRs : BGCodedFieldDelegateI<int>
-{
-	public int Get(BGCodedFieldContext context)
-	{
-		var e = context.Entity;
-		int Base = e.Get<int>("B_Rs");
-		int Add = e.Get<int>("A_Rs");
-		int Lv = e.Get<int>("Lv");
-		// All ints here, so the floor has no effect on the result.
-		return Mathf.FloorToInt(Base + (Add * (Lv-1)));
-	}
-}
-public class CalcUnitRg : BGCodedFieldDelegateI<float>
-{
-	public float Get(BGCodedFieldContext context)
-	{
-		var e = context.Entity;
-		float Base = e.Get<float>("B_Rg");
-		float Add = e.Get<float>("A_Rg");
-		int Lv = e.Get<int>("Lv");
-		// Truncates range to three decimals; 2.34567 becomes 2.345.
-		return Mathf.Floor((Base + (Add * (Lv-1)))*1000 )/ 1000f;
-	}
-}
+	public static readonly int TimeLimit = 100;
 
-
-public class CalcUnit
-{
-
+	/// <summary>
+	/// Light grey used for blinking effects.
+	/// </summary>
+	public static readonly Color ColBlink = new Color(0.85f, 0.85f, 0.85f);
 }
