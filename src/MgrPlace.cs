@@ -39,7 +39,7 @@ public class MgrPlace : SerializedMonoBehaviour
     private GameObject[] panelRoles = new GameObject[2];
     private bool nowVanguard;
     private bool isPushed;
-    private string[,] gridField2;
+    private string[,] gridPreset;
 
     void Start()
     {
@@ -109,14 +109,14 @@ public class MgrPlace : SerializedMonoBehaviour
             return;
         }
 
-        // Despite its name, this is the centre of the dragged image in world space; the drop
-        // target is whichever cell contains that point.
-        Vector3 cornerTL = lastPos.TransformPoint(lastPos.rect.center);
+        // The centre of the dragged image in world space; the drop target is whichever cell
+        // contains that point.
+        Vector3 center = lastPos.TransformPoint(lastPos.rect.center);
 
         foreach (Image img in allImages)
         {
             RectTransform imgRectTransform = img.GetComponent<RectTransform>();
-            if (IsPointInsideRectangle(imgRectTransform, cornerTL))
+            if (IsPointInsideRectangle(imgRectTransform, center))
             {
                 // 新しいセルにユニットを移動した時のイベント
                 string newCell = img.gameObject.name;
@@ -247,14 +247,14 @@ public class MgrPlace : SerializedMonoBehaviour
 
     void CalcRoute()
     {
-        const int start_col = 4;
-        const int end_col = 10;
+        const int start_row = 4;
+        const int end_row = 10;
         var p = new PathFinder(gridField, obstacle);
         // Rows 4 to 10, the ones searched, are reset and recoloured; other cells keep whatever tag
         // and colour they had.
-        var res = p.FindCriticalCells(new Vector2Int(4, 4), start_col, end_col);
+        var res = p.FindCriticalCells(new Vector2Int(4, 4), start_row, end_row);
 
-        for (int i = start_col; i <= end_col; i++)
+        for (int i = start_row; i <= end_row; i++)
         {
             for (int j = 0; j < 9; j++)
             {
@@ -513,7 +513,7 @@ public class MgrPlace : SerializedMonoBehaviour
     {
         SSE.PlaySE((int)E_SSE1_UI_Sound.UI_System_Sound_9, 0, 1f);
         // Save
-        gridField2 = new string[gridField.GetLength(0), gridField.GetLength(1)];
+        gridPreset = new string[gridField.GetLength(0), gridField.GetLength(1)];
         // 二次元配列の値をコピー
         for (int i = 0; i < gridField.GetLength(0); i++)
         {
@@ -523,16 +523,16 @@ public class MgrPlace : SerializedMonoBehaviour
                 {
                     // The copy is a new array, so later edits to gridField do not alter the stored
                     // preset.
-                    gridField2[i, j] = string.Copy(gridField[i, j]);
+                    gridPreset[i, j] = string.Copy(gridField[i, j]);
                 }
                 else
                 {
-                    gridField2[i, j] = null;
+                    gridPreset[i, j] = null;
                 }
             }
         }
 
-        Sdata.I.s_Fort[Game.Stage - 1].preset1[Game.Raid - 1] = gridField2;
+        Sdata.I.s_Fort[Game.Stage - 1].preset1[Game.Raid - 1] = gridPreset;
         Sdata.I.s_Fort[Game.Stage - 1].preset1Saved[Game.Raid - 1] = true;
 
         Sdata.I.Save((int)E_Sdata.Fort);
@@ -556,15 +556,15 @@ public class MgrPlace : SerializedMonoBehaviour
         }
 
         // Load
-        string[,] xxxPlayer = Sdata.I.s_Fort[Game.Stage - 1].preset1[Game.Raid - 1];
+        string[,] preset = Sdata.I.s_Fort[Game.Stage - 1].preset1[Game.Raid - 1];
         // 二次元配列の値をコピー
-        for (int i = 0; i < xxxPlayer.GetLength(0); i++)
+        for (int i = 0; i < preset.GetLength(0); i++)
         {
-            for (int j = 0; j < xxxPlayer.GetLength(1); j++)
+            for (int j = 0; j < preset.GetLength(1); j++)
             {
-                if (xxxPlayer[i, j] != null)
+                if (preset[i, j] != null)
                 {
-                    gridField[i, j] = string.Copy(xxxPlayer[i, j]);
+                    gridField[i, j] = string.Copy(preset[i, j]);
                 }
                 else
                 {

@@ -135,33 +135,33 @@ public class MgrWave : MonoBehaviour
     {
         var cCount = GetComponent<MgrWave>();
 
-        int wCount = Const.TimeLimit;
+        int secondsLeft = Const.TimeLimit;
 
         // Bonus resources are given once each at these seconds left, highest first, so the list
         // must stay in descending order.
-        var count = new List<int> { 99, 50, 10 };
+        var bonusSeconds = new List<int> { 99, 50, 10 };
 
-        txtCount.SetText(wCount + "s");
+        txtCount.SetText(secondsLeft + "s");
         txtCount.gameObject.SetActive(true);
         await txtCount.transform.DOScaleY(1, 1f).SetUpdate(true);
 
         while (true)
         {
-            txtCount.SetText(wCount + "s");
+            txtCount.SetText(secondsLeft + "s");
 
             // The loop does not stop at zero: ResultFail is called at 0 and the count keeps going
             // into negative values.
-            if (wCount == 0)
+            if (secondsLeft == 0)
                GetComponent<Result>().ResultFail(token).Forget();
-            else if (count.Count > 0 && wCount == count[0])
+            else if (bonusSeconds.Count > 0 && secondsLeft == bonusSeconds[0])
             {
                 AddUP();
-                count.RemoveAt(0);
+                bonusSeconds.RemoveAt(0);
             }
             
             await UniTask.Delay(System.TimeSpan.FromSeconds(1f), cancellationToken: token);
 
-            wCount--;
+            secondsLeft--;
         }
     }
     public void DebugCountDown()

@@ -18,16 +18,16 @@ public class NavMeshSourceTag3D : MonoBehaviour
 
     void OnEnable()
     {
-        var boxcollider2d = GetComponent<MeshFilter>();
-        if (boxcollider2d != null)
+        var meshFilter = GetComponent<MeshFilter>();
+        if (meshFilter != null)
         {
-            m_Meshes.Add(boxcollider2d);
+            m_Meshes.Add(meshFilter);
         }
 
-        var boxcolldier = GetComponent<BoxCollider2D>();
-        if (boxcolldier != null)
+        var boxCollider = GetComponent<BoxCollider2D>();
+        if (boxCollider != null)
         {
-            m_BoxColliders.Add(boxcolldier);
+            m_BoxColliders.Add(boxCollider);
         }
 
         var obstacle = GetComponent<NavMeshObstacle>();
@@ -39,16 +39,16 @@ public class NavMeshSourceTag3D : MonoBehaviour
 
     void OnDisable()
     {
-        var boxcollider2d = GetComponent<MeshFilter>();
-        if (boxcollider2d != null)
+        var meshFilter = GetComponent<MeshFilter>();
+        if (meshFilter != null)
         {
-            m_Meshes.Remove(boxcollider2d);
+            m_Meshes.Remove(meshFilter);
         }
 
-        var boxcolldier = GetComponent<BoxCollider2D>();
-        if (boxcolldier != null)
+        var boxCollider = GetComponent<BoxCollider2D>();
+        if (boxCollider != null)
         {
-            m_BoxColliders.Remove(boxcolldier);
+            m_BoxColliders.Remove(boxCollider);
         }
 
         var obstacle = GetComponent<NavMeshObstacle>();

@@ -114,16 +114,16 @@ public class Wave : MonoBehaviour {
 
         for (int i = 0; i < nums[indexComb]; i++) {
             Vector3 pos = mgrWave.posStarts[starts[indexComb]].position;
-            var entity = Instantiate(prfMons[indexComb], pos, Quaternion.identity, p_Enemy);
+            var monster = Instantiate(prfMons[indexComb], pos, Quaternion.identity, p_Enemy);
             // The clone is given the prefab's name so it keeps the same name as the prefab the
             // entity is looked up by.
-            entity.name = prfMons[indexComb].name;
+            monster.name = prfMons[indexComb].name;
             // Every spawned monster takes the next value of the shared counter in mgrWave, so IDs
             // stay unique across all waves that share that manager.
-            entity.GetComponent<B_Monster>().ID = mgrWave.countID;
+            monster.GetComponent<B_Monster>().ID = mgrWave.countID;
             mgrWave.countID++;
 
-            entity.transform.Find("Life").GetComponent<SpriteRenderer>().color = D_Data.E_Const2.ColLife[0];
+            monster.transform.Find("Life").GetComponent<SpriteRenderer>().color = D_Data.E_Const2.ColLife[0];
             await UniTask.Delay(System.TimeSpan.FromSeconds(awaitTime), cancellationToken: token);
         }
     }
@@ -132,14 +132,14 @@ public class Wave : MonoBehaviour {
     /// Returns how many more monsters the other kind has than this one, or 0 when this kind has as
     /// many or more, or when there is only one kind.
     /// </summary>
-    private int DiffNums(int index) {
+    private int DiffNums(int indexComb) {
         // Countはnullだとエラー
         if (nums.Count < 2) return 0;
         int diff = 0;
-        if (index == 0) {
+        if (indexComb == 0) {
             if (nums[1] - nums[0] > 0) diff = nums[1] - nums[0];
         }
-        else if (index == 1) {
+        else if (indexComb == 1) {
             if (nums[0] - nums[1] > 0) diff = nums[0] - nums[1];
         }
         return diff;
@@ -164,9 +164,9 @@ public class Wave : MonoBehaviour {
 
         // prfMons.Countが2つある場合は、GameObjectを設定
         if (prfMons.Count > 1) {
-            var waveC = transform.Find("WaveB").gameObject;
-            EventTrigger existingTriggerB = waveC.GetComponent<EventTrigger>();
-            EventTrigger triggerB = waveC.AddComponent<EventTrigger>();
+            var waveB = transform.Find("WaveB").gameObject;
+            EventTrigger existingTriggerB = waveB.GetComponent<EventTrigger>();
+            EventTrigger triggerB = waveB.AddComponent<EventTrigger>();
 
             var entryB = new EventTrigger.Entry() {
                 eventID = EventTriggerType.PointerEnter
