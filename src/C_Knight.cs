@@ -26,10 +26,9 @@ public class C_Knight : B_Unit
         B_Monster enemy = cols[0].gameObject.GetComponent<B_Monster>();
 
         //ダメージ計算
-        int damage = 0;//計算値代入用
         // The enemy must carry B_Monster. It is slowed by Si + Lv/2 for 6s before the damage
         // lands.
-        damage = Ex.CalcDamage(At, enemy.De, Cr, 16f);
+        int damage = Ex.CalcDamage(At, enemy.De, Cr, 16f);//計算値代入用
 
         //バフをかける
         enemy.Buff(ID, 6f, false, ("Ms", -(Si + Lv / 2)));

@@ -12,10 +12,8 @@ public class CalcMonsAt : BGCodedFieldDelegateI<int>
 		var e = context.Entity;
 		int Base = e.Get<int>("B_At");
 		int Lv = e.Get<int>("Lv");
-		int result = 0;
 		Base += Mathf.CeilToInt((Lv - 1) * Base * 2.1f);
-		result = Base;
-		return result;
+		return Base;
 	}
 }
 
@@ -32,10 +30,8 @@ public class CalcMonsDe : BGCodedFieldDelegateI<int>
 		var e = context.Entity;
 		int Base = e.Get<int>("B_De");
 		int Lv = e.Get<int>("Lv");
-		int result = 0;
 		Base += Mathf.CeilToInt((Lv - 1) * Base * 2.1f);
-		result = Base;
-		return result;
+		return Base;
 	}
 }
 
@@ -53,10 +49,8 @@ public class CalcUnitHp : BGCodedFieldDelegateI<int>
 		// before the level growth.
 		int Base = (int)e.Get<float>("B_Hp");
 		int Lv = e.Get<int>("Lv");
-		int result = 0;
 		Base += Mathf.CeilToInt((Lv - 1) * Base * 2.1f);
-		result = Base;
-		return result;
+		return Base;
 	}
 }
 

@@ -439,7 +439,7 @@ public class MgrPlace : SerializedMonoBehaviour
         }
         if (isSelect)   // 前衛に切り替え
         {
-            img.color = new Color((float)204.0 / 255, (float)51.0 / 255, (float)51.0 / 255);
+            img.color = new Color(204f / 255, 51f / 255, 51f / 255);
             ShowImg(trRoles[0]);
             HideImg(trRoles[1]);
             txt.SetText("ヴァン" + "\n" + "ガード");
@@ -448,7 +448,7 @@ public class MgrPlace : SerializedMonoBehaviour
         }
         else    // 後衛に切り替え
         {
-            img.color = new Color((float)102.0 / 255, (float)153.0 / 255, (float)102.0 / 255);
+            img.color = new Color(102f / 255, 153f / 255, 102f / 255);
             ShowImg(trRoles[1]);
             HideImg(trRoles[0]);
             txt.SetText("リア" + "\n" + "ガード");
@@ -462,7 +462,7 @@ public class MgrPlace : SerializedMonoBehaviour
     {
         B_Unit scr_bu = unit.GetComponent<B_Unit>();
         // Only row 0 counts as on the fort; every other row is off it.
-        scr_bu.onFort = row == 0 ? true : false;
+        scr_bu.onFort = row == 0;
         scr_bu.CalcStats();
     }
 

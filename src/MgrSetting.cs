@@ -31,9 +31,7 @@ public class MgrSetting : MgrMenu
         // Setting[6] holds a resolution code, not a dropdown index: codes 1, 2, 3 and 5 map to
         // entries 0 to 3, and ChangeResolution writes the same codes back. Any other code leaves
         // the dropdown where it was.
-        int rlt = Sdata.I.Setting[6];
-
-        switch (rlt)
+        switch (Sdata.I.Setting[6])
         {
             case 1:
                 ddResolution.value = 0;

@@ -65,7 +65,7 @@ public class MgrStage : MonoBehaviour
 
     void SetRaid(int raidIndex, Image imgRank)
     {
-        imgRank.color = new Color((float)102.0 / 255, (float)102.0 / 255, (float)102.0 / 255);
+        imgRank.color = new Color(102f / 255, 102f / 255, 102f / 255);
         Game.Raid = raidIndex;
         Sound.StopAll();
         GameObject.Find("MgrTransition").GetComponent<MgrTransition>().Transition("Stage", true);

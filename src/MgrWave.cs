@@ -85,8 +85,7 @@ public class MgrWave : MonoBehaviour
     {
         // Raids come in groups of RepeatRaid that share one block of entities. With RepeatRaid 3
         // and RepeatWave 5, raids 1 to 3 start at 0 and raids 4 to 6 start at 20.
-        int raidSetVal = (Game.Raid / Const.RepeatRaid - ((Game.Raid % Const.RepeatRaid == 0)? 1 : 0)) * (Const.RepeatWave * 4);
-        startIndex = raidSetVal;
+        startIndex = (Game.Raid / Const.RepeatRaid - ((Game.Raid % Const.RepeatRaid == 0)? 1 : 0)) * (Const.RepeatWave * 4);
 
         for (int i = 0; i < Const.RepeatWave; i++)
         {
@@ -133,8 +132,6 @@ public class MgrWave : MonoBehaviour
 
     public async UniTask CountDown(System.Threading.CancellationToken token)
     {
-        var cCount = GetComponent<MgrWave>();
-
         int secondsLeft = Const.TimeLimit;
 
         // Bonus resources are given once each at these seconds left, highest first, so the list

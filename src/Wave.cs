@@ -148,8 +148,6 @@ public class Wave : MonoBehaviour {
     private void AttachEvent() {
         var wave = transform.Find("WaveA").gameObject;
 
-        // 既存のEventTriggerを取得、あるかな?
-        EventTrigger existingTrigger = wave.GetComponent<EventTrigger>();
         // A new EventTrigger is always added, even when one already exists on the object.
         EventTrigger trigger = wave.AddComponent<EventTrigger>();
 
@@ -165,7 +163,6 @@ public class Wave : MonoBehaviour {
         // prfMons.Countが2つある場合は、GameObjectを設定
         if (prfMons.Count > 1) {
             var waveB = transform.Find("WaveB").gameObject;
-            EventTrigger existingTriggerB = waveB.GetComponent<EventTrigger>();
             EventTrigger triggerB = waveB.AddComponent<EventTrigger>();
 
             var entryB = new EventTrigger.Entry() {
