@@ -14,9 +14,9 @@ public class MgrDebug : MonoBehaviour
         // int.Parse throws on empty or non-numeric input; only the upper bound is clamped, so zero
         // and negatives pass through.
         int value = int.Parse(val);
-        if(value > 15)
+        if(value > Const.LastRaid)
         {
-            value = 15;
+            value = Const.LastRaid;
         }
 
         Game.Raid = value;
