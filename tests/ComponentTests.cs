@@ -1,4 +1,4 @@
-// Job 13: the small components, each run through the engine loop on plain objects.
+// The small components, each run through the engine loop on plain objects.
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.AI;

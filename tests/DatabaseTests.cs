@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Job 12 (stats by level, localized names) and the tables the other jobs read.
+/// Stats by level, localized names, and the tables the game reads.
 /// </summary>
 public class DatabaseTests
 {

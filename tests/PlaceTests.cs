@@ -1,4 +1,4 @@
-// Jobs 6 and 11: placing units on the raid grid, presets, role tabs, UP and gold.
+// Placing units on the raid grid, presets, role tabs, UP and gold.
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Job 13: the rules the components and the battle rest on, Ex and PathFinder.
+// The rules the components and the battle rest on, Ex and PathFinder.
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
