@@ -14,38 +14,38 @@ namespace FunkyCode.Rendering.Lightmap {
             /// <summary>
             /// Drawing of a light-map LightSprite (Scriptable) (Lit, Unlit)
             /// </summary>
-            public static void DrawScriptable(Scriptable.LightSprite2D id, Camera camera) {
-                if (!id.Sprite) {
+            public static void DrawScriptable(Scriptable.LightSprite2D lightSprite, Camera camera) {
+                if (!lightSprite.Sprite) {
                     return;
                 }
 
-                if (!id.InCamera(camera)) {
+                if (!lightSprite.InCamera(camera)) {
                     return;
                 }
 
                 // Position relative to the camera: sprite (5,3) with camera at (2,1) draws at
                 // (3,2).
-                Vector2 vv = id.Position;
-                vv.x -= camera.transform.position.x;
-                vv.y -= camera.transform.position.y;
+                Vector2 position = lightSprite.Position;
+                position.x -= camera.transform.position.x;
+                position.y -= camera.transform.position.y;
 
-                Vector2 ss = id.Scale;
-                float rr = id.Rotation;
+                Vector2 scale = lightSprite.Scale;
+                float rotation = lightSprite.Rotation;
 
                 Material material = Lighting2D.Materials.GetAdditive(); 
 
-                material.mainTexture = id.Sprite.texture;
+                material.mainTexture = lightSprite.Sprite.texture;
 
-                VirtualSpriteRenderer vs = new VirtualSpriteRenderer();
-                vs.sprite = id.Sprite;
+                VirtualSpriteRenderer spriteRenderer = new VirtualSpriteRenderer();
+                spriteRenderer.sprite = lightSprite.Sprite;
 
                 // RGB is halved and alpha kept: (1, 0.8, 0.6, 1) becomes (0.5, 0.4, 0.3, 1).
-                GLExtended.color = new Color(id.Color.r * 0.5f, id.Color.g * 0.5f, id.Color.b * 0.5f, id.Color.a);
+                GLExtended.color = new Color(lightSprite.Color.r * 0.5f, lightSprite.Color.g * 0.5f, lightSprite.Color.b * 0.5f, lightSprite.Color.a);
 
                 material.SetPass(0);
                 GL.Begin(GL.QUADS);
 
-                Universal.Sprite.Pass.Draw(id.spriteMeshObject, vs, vv, ss, rr);
+                Universal.Sprite.Pass.Draw(lightSprite.spriteMeshObject, spriteRenderer, position, scale, rotation);
 
                 GL.End();
 
@@ -65,12 +65,12 @@ namespace FunkyCode.Rendering.Lightmap {
             /// </summary>
             public static Texture2D currentTexture;
 
-            public static void Draw(LightSprite2D id, Camera camera) {
-                if (!id.GetSprite()) {
+            public static void Draw(LightSprite2D lightSprite, Camera camera) {
+                if (!lightSprite.GetSprite()) {
                     return;
                 }
 
-                if (!id.InCamera(camera)) {
+                if (!lightSprite.InCamera(camera)) {
                     return;
                 }
 
@@ -79,7 +79,7 @@ namespace FunkyCode.Rendering.Lightmap {
                     return;
                 }
 
-                Sprite sprite = id.GetSprite();
+                Sprite sprite = lightSprite.GetSprite();
                 if (sprite == null) {
                     return;
                 }
@@ -102,34 +102,34 @@ namespace FunkyCode.Rendering.Lightmap {
                     GL.Begin(GL.QUADS);
                 }
 
-                Vector2 vv = LightingPosition.GetPosition2D(id.transform.position);
-                vv -= LightingPosition.GetPosition2D(camera.transform.position);
+                Vector2 position = LightingPosition.GetPosition2D(lightSprite.transform.position);
+                position -= LightingPosition.GetPosition2D(camera.transform.position);
             
                 // World scale times the sprite's own scale: lossy (2,2) with scale (1.5,0.5) gives
                 // (3,1).
-                Vector2 ss = LightingPosition.GetPosition2D(id.transform.lossyScale);
-                ss.x *= id.lightSpriteTransform.scale.x;
-                ss.y *= id.lightSpriteTransform.scale.y;
+                Vector2 scale = LightingPosition.GetPosition2D(lightSprite.transform.lossyScale);
+                scale.x *= lightSprite.lightSpriteTransform.scale.x;
+                scale.y *= lightSprite.lightSpriteTransform.scale.y;
 
-                float rr = id.lightSpriteTransform.rotation;
+                float rotation = lightSprite.lightSpriteTransform.rotation;
                 // The object's z angle in degrees is added on top of the sprite's own rotation.
-                if (id.lightSpriteTransform.applyRotation) {
-                    rr += id.transform.rotation.eulerAngles.z;
+                if (lightSprite.lightSpriteTransform.applyRotation) {
+                    rotation += lightSprite.transform.rotation.eulerAngles.z;
                 }
 
                 // Texture aspect ratio: a 256x128 texture gives 2.
                 float ratio = (((float)texture2d.width) / ((float)texture2d.height));
                 // Mask sprites send 1 and others send 0. Glow is 0 while glow mode is off.
-                float type = (id.type == LightSprite2D.Type.Mask) ? 1 : 0;
-                float glow = (id.glowMode.enable) ? id.glowMode.glowRadius : 0;
+                float type = (lightSprite.type == LightSprite2D.Type.Mask) ? 1 : 0;
+                float glow = (lightSprite.glowMode.enable) ? lightSprite.glowMode.glowRadius : 0;
 
-                GLExtended.color = id.color;
+                GLExtended.color = lightSprite.color;
                 // Glow, ratio and type go in texture coordinate channel 1 for the shader. They are
                 // set before Draw so the quad's vertices carry them.
                 GL.MultiTexCoord3(1, glow, ratio, type);
 
                 // The sprite's own position offset is added after the camera offset is taken away.
-                Universal.Sprite.MultiPass.Draw(id.spriteMeshObject, id.spriteRenderer, vv + id.lightSpriteTransform.position, ss, rr);
+                Universal.Sprite.MultiPass.Draw(lightSprite.spriteMeshObject, lightSprite.spriteRenderer, position + lightSprite.lightSpriteTransform.position, scale, rotation);
             }
         }
 
@@ -141,12 +141,12 @@ namespace FunkyCode.Rendering.Lightmap {
             /// Opens and closes its own GL batch for each sprite and does not touch
             /// Pass.currentTexture.
             /// </summary>
-            public static void Draw(LightSprite2D id, Camera camera) {
-                if (!id.GetSprite()) {
+            public static void Draw(LightSprite2D lightSprite, Camera camera) {
+                if (!lightSprite.GetSprite()) {
                     return;
                 }
 
-                if (!id.InCamera(camera)) {
+                if (!lightSprite.InCamera(camera)) {
                     return;
                 }
 
@@ -155,19 +155,19 @@ namespace FunkyCode.Rendering.Lightmap {
                     return;
                 }
 
-                Vector2 vv = LightingPosition.GetPosition2D(id.transform.position);
-                vv -= LightingPosition.GetPosition2D(camera.transform.position);
+                Vector2 position = LightingPosition.GetPosition2D(lightSprite.transform.position);
+                position -= LightingPosition.GetPosition2D(camera.transform.position);
             
-                Vector2 ss = LightingPosition.GetPosition2D(id.transform.lossyScale);
-                ss.x *= id.lightSpriteTransform.scale.x;
-                ss.y *= id.lightSpriteTransform.scale.y;
+                Vector2 scale = LightingPosition.GetPosition2D(lightSprite.transform.lossyScale);
+                scale.x *= lightSprite.lightSpriteTransform.scale.x;
+                scale.y *= lightSprite.lightSpriteTransform.scale.y;
 
-                float rr = id.lightSpriteTransform.rotation;
-                if (id.lightSpriteTransform.applyRotation) {
-                    rr += id.transform.rotation.eulerAngles.z;
+                float rotation = lightSprite.lightSpriteTransform.rotation;
+                if (lightSprite.lightSpriteTransform.applyRotation) {
+                    rotation += lightSprite.transform.rotation.eulerAngles.z;
                 }
 
-                Sprite sprite = id.GetSprite();
+                Sprite sprite = lightSprite.GetSprite();
                 if (sprite == null) {
                     return;
                 }
@@ -178,17 +178,17 @@ namespace FunkyCode.Rendering.Lightmap {
                 }
 
                 float ratio = (((float)texture2d.width) / ((float)texture2d.height));
-                float type = (id.type == LightSprite2D.Type.Mask) ? 1 : 0;
-                float glow = (id.glowMode.enable) ? id.glowMode.glowRadius : 0;
+                float type = (lightSprite.type == LightSprite2D.Type.Mask) ? 1 : 0;
+                float glow = (lightSprite.glowMode.enable) ? lightSprite.glowMode.glowRadius : 0;
 
                 material.mainTexture = texture2d;
                 material.SetPass(0);
                 GL.Begin(GL.QUADS); 
 
-                GLExtended.color = id.color;
+                GLExtended.color = lightSprite.color;
                 GL.MultiTexCoord3(1, glow, ratio, type);
 
-                Universal.Sprite.MultiPass.Draw(id.spriteMeshObject, id.spriteRenderer, vv  + id.lightSpriteTransform.position, ss, rr);
+                Universal.Sprite.MultiPass.Draw(lightSprite.spriteMeshObject, lightSprite.spriteRenderer, position + lightSprite.lightSpriteTransform.position, scale, rotation);
 
                 GL.End();
             
