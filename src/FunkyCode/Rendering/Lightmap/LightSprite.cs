@@ -84,7 +84,7 @@ namespace FunkyCode.Rendering.Lightmap {
                     return;
                 }
 
-                Texture2D texture2d = (Texture2D)sprite.texture;
+                Texture2D texture2d = sprite.texture;
                 if (texture2d == null) {
                     return;
                 }
@@ -118,7 +118,7 @@ namespace FunkyCode.Rendering.Lightmap {
                 }
 
                 // Texture aspect ratio: a 256x128 texture gives 2.
-                float ratio = (((float)texture2d.width) / ((float)texture2d.height));
+                float ratio = (float)texture2d.width / texture2d.height;
                 // Mask sprites send 1 and others send 0. Glow is 0 while glow mode is off.
                 float type = (lightSprite.type == LightSprite2D.Type.Mask) ? 1 : 0;
                 float glow = (lightSprite.glowMode.enable) ? lightSprite.glowMode.glowRadius : 0;
@@ -172,12 +172,12 @@ namespace FunkyCode.Rendering.Lightmap {
                     return;
                 }
 
-                Texture2D texture2d = (Texture2D)sprite.texture;
+                Texture2D texture2d = sprite.texture;
                 if (texture2d == null) {
                     return;
                 }
 
-                float ratio = (((float)texture2d.width) / ((float)texture2d.height));
+                float ratio = (float)texture2d.width / texture2d.height;
                 float type = (lightSprite.type == LightSprite2D.Type.Mask) ? 1 : 0;
                 float glow = (lightSprite.glowMode.enable) ? lightSprite.glowMode.glowRadius : 0;
 
