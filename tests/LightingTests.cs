@@ -1,4 +1,4 @@
-// Job 14: the Smart Lighting 2D samples and drawing paths on the lighting stand-in.
+// The Smart Lighting 2D samples and drawing paths on the lighting stand-in.
 using System.Collections.Generic;
 using FunkyCode;
 using FunkyCode.Utilities;
