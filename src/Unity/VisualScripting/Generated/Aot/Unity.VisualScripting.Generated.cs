@@ -25,8 +25,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // instantiations that only appear through reflection at runtime have no compiled code
             // to run.
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker0).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -48,8 +48,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // matches the signature of op_Implicit, so it is compiled separately from the
             // two-argument comparison invokers.
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker1).Invoke(null, arg0);
-            ((InvokerBase)invoker1).Invoke(null);
+            invoker1.Invoke(null, arg0);
+            invoker1.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -66,8 +66,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // constructed, one per stub, so each stub remains self-contained if others are
             // removed.
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker2).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker2).Invoke(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -77,8 +77,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 != arg1) {}
             var invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker3).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker3).Invoke(null);
+            invoker3.Invoke(null, arg0, arg1);
+            invoker3.Invoke(null);
         }
         
         /// <summary>
@@ -92,8 +92,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null; 
             if ((System.Boolean)arg0) {}
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker4).Invoke(null, arg0);
-            ((InvokerBase)invoker4).Invoke(null);
+            invoker4.Invoke(null, arg0);
+            invoker4.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -103,8 +103,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 == arg1) {}
             var invoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker5).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker5).Invoke(null);
+            invoker5.Invoke(null, arg0, arg1);
+            invoker5.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -114,8 +114,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 != arg1) {}
             var invoker6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker6).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker6).Invoke(null);
+            invoker6.Invoke(null, arg0, arg1);
+            invoker6.Invoke(null);
         }
         
         /// <summary>
@@ -128,8 +128,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null; 
             if ((System.Boolean)arg0) {}
             var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker7).Invoke(null, arg0);
-            ((InvokerBase)invoker7).Invoke(null);
+            invoker7.Invoke(null, arg0);
+            invoker7.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -139,8 +139,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 == arg1) {}
             var invoker8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker8).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker8).Invoke(null);
+            invoker8.Invoke(null, arg0, arg1);
+            invoker8.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -150,8 +150,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 != arg1) {}
             var invoker9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker9).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker9).Invoke(null);
+            invoker9.Invoke(null, arg0, arg1);
+            invoker9.Invoke(null);
         }
         
         /// <summary>
@@ -165,8 +165,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null; 
             if ((System.Boolean)arg0) {}
             var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker10).Invoke(null, arg0);
-            ((InvokerBase)invoker10).Invoke(null);
+            invoker10.Invoke(null, arg0);
+            invoker10.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -176,8 +176,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 == arg1) {}
             var invoker11 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker11).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker11).Invoke(null);
+            invoker11.Invoke(null, arg0, arg1);
+            invoker11.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -187,8 +187,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 != arg1) {}
             var invoker12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker12).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker12).Invoke(null);
+            invoker12.Invoke(null, arg0, arg1);
+            invoker12.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -197,8 +197,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null; 
             if ((System.Boolean)arg0) {}
             var invoker13 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker13).Invoke(null, arg0);
-            ((InvokerBase)invoker13).Invoke(null);
+            invoker13.Invoke(null, arg0);
+            invoker13.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -208,8 +208,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 == arg1) {}
             var invoker14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker14).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker14).Invoke(null);
+            invoker14.Invoke(null, arg0, arg1);
+            invoker14.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -219,8 +219,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 != arg1) {}
             var invoker15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker15).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker15).Invoke(null);
+            invoker15.Invoke(null, arg0, arg1);
+            invoker15.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -229,8 +229,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null; 
             if ((System.Boolean)arg0) {}
             var invoker16 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker16).Invoke(null, arg0);
-            ((InvokerBase)invoker16).Invoke(null);
+            invoker16.Invoke(null, arg0);
+            invoker16.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -240,8 +240,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 == arg1) {}
             var invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker17).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker17).Invoke(null);
+            invoker17.Invoke(null, arg0, arg1);
+            invoker17.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -251,8 +251,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 != arg1) {}
             var invoker18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker18).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker18).Invoke(null);
+            invoker18.Invoke(null, arg0, arg1);
+            invoker18.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -261,8 +261,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null; 
             if ((System.Boolean)arg0) {}
             var invoker19 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker19).Invoke(null, arg0);
-            ((InvokerBase)invoker19).Invoke(null);
+            invoker19.Invoke(null, arg0);
+            invoker19.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -272,8 +272,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 == arg1) {}
             var invoker20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker20).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker20).Invoke(null);
+            invoker20.Invoke(null, arg0, arg1);
+            invoker20.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -283,8 +283,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 != arg1) {}
             var invoker21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker21).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker21).Invoke(null);
+            invoker21.Invoke(null, arg0, arg1);
+            invoker21.Invoke(null);
         }
         
         /// <summary>
@@ -297,8 +297,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null; 
             if ((System.Boolean)arg0) {}
             var invoker22 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker22).Invoke(null, arg0);
-            ((InvokerBase)invoker22).Invoke(null);
+            invoker22.Invoke(null, arg0);
+            invoker22.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -308,8 +308,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 == arg1) {}
             var invoker23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker23).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker23).Invoke(null);
+            invoker23.Invoke(null, arg0, arg1);
+            invoker23.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -319,8 +319,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 != arg1) {}
             var invoker24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker24).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker24).Invoke(null);
+            invoker24.Invoke(null, arg0, arg1);
+            invoker24.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -329,8 +329,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null; 
             if ((System.Boolean)arg0) {}
             var invoker25 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker25).Invoke(null, arg0);
-            ((InvokerBase)invoker25).Invoke(null);
+            invoker25.Invoke(null, arg0);
+            invoker25.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -340,8 +340,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 == arg1) {}
             var invoker26 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker26).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker26).Invoke(null);
+            invoker26.Invoke(null, arg0, arg1);
+            invoker26.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -351,8 +351,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 != arg1) {}
             var invoker27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker27).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker27).Invoke(null);
+            invoker27.Invoke(null, arg0, arg1);
+            invoker27.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -361,8 +361,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null; 
             if ((System.Boolean)arg0) {}
             var invoker28 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker28).Invoke(null, arg0);
-            ((InvokerBase)invoker28).Invoke(null);
+            invoker28.Invoke(null, arg0);
+            invoker28.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -372,8 +372,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 == arg1) {}
             var invoker29 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker29).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker29).Invoke(null);
+            invoker29.Invoke(null, arg0, arg1);
+            invoker29.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -383,8 +383,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 != arg1) {}
             var invoker30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker30).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker30).Invoke(null);
+            invoker30.Invoke(null, arg0, arg1);
+            invoker30.Invoke(null);
         }
         
         /// <summary>
@@ -397,8 +397,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null; 
             if ((System.Boolean)arg0) {}
             var invoker31 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker31).Invoke(null, arg0);
-            ((InvokerBase)invoker31).Invoke(null);
+            invoker31.Invoke(null, arg0);
+            invoker31.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -408,8 +408,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 == arg1) {}
             var invoker32 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker32).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker32).Invoke(null);
+            invoker32.Invoke(null, arg0, arg1);
+            invoker32.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -419,8 +419,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 != arg1) {}
             var invoker33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker33).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker33).Invoke(null);
+            invoker33.Invoke(null, arg0, arg1);
+            invoker33.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -429,8 +429,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null; 
             if ((System.Boolean)arg0) {}
             var invoker34 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker34).Invoke(null, arg0);
-            ((InvokerBase)invoker34).Invoke(null);
+            invoker34.Invoke(null, arg0);
+            invoker34.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -440,8 +440,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 == arg1) {}
             var invoker35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker35).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker35).Invoke(null);
+            invoker35.Invoke(null, arg0, arg1);
+            invoker35.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -451,8 +451,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 != arg1) {}
             var invoker36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker36).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker36).Invoke(null);
+            invoker36.Invoke(null, arg0, arg1);
+            invoker36.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -461,8 +461,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null; 
             if ((System.Boolean)arg0) {}
             var invoker37 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker37).Invoke(null, arg0);
-            ((InvokerBase)invoker37).Invoke(null);
+            invoker37.Invoke(null, arg0);
+            invoker37.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -472,8 +472,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 == arg1) {}
             var invoker38 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker38).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker38).Invoke(null);
+            invoker38.Invoke(null, arg0, arg1);
+            invoker38.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -483,8 +483,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 != arg1) {}
             var invoker39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker39).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker39).Invoke(null);
+            invoker39.Invoke(null, arg0, arg1);
+            invoker39.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -493,8 +493,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null; 
             if ((System.Boolean)arg0) {}
             var invoker40 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker40).Invoke(null, arg0);
-            ((InvokerBase)invoker40).Invoke(null);
+            invoker40.Invoke(null, arg0);
+            invoker40.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -504,8 +504,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 == arg1) {}
             var invoker41 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker41).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker41).Invoke(null);
+            invoker41.Invoke(null, arg0, arg1);
+            invoker41.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -515,8 +515,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 != arg1) {}
             var invoker42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker42).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker42).Invoke(null);
+            invoker42.Invoke(null, arg0, arg1);
+            invoker42.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -525,8 +525,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null; 
             if ((System.Boolean)arg0) {}
             var invoker43 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker43).Invoke(null, arg0);
-            ((InvokerBase)invoker43).Invoke(null);
+            invoker43.Invoke(null, arg0);
+            invoker43.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -536,8 +536,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 == arg1) {}
             var invoker44 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker44).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker44).Invoke(null);
+            invoker44.Invoke(null, arg0, arg1);
+            invoker44.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -547,8 +547,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 != arg1) {}
             var invoker45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker45).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker45).Invoke(null);
+            invoker45.Invoke(null, arg0, arg1);
+            invoker45.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -557,8 +557,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null; 
             if ((System.Boolean)arg0) {}
             var invoker46 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker46).Invoke(null, arg0);
-            ((InvokerBase)invoker46).Invoke(null);
+            invoker46.Invoke(null, arg0);
+            invoker46.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -568,8 +568,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 == arg1) {}
             var invoker47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker47).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker47).Invoke(null);
+            invoker47.Invoke(null, arg0, arg1);
+            invoker47.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -579,8 +579,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 != arg1) {}
             var invoker48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker48).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker48).Invoke(null);
+            invoker48.Invoke(null, arg0, arg1);
+            invoker48.Invoke(null);
         }
         
         /// <summary>
@@ -593,8 +593,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null; 
             if ((System.Boolean)arg0) {}
             var invoker49 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker49).Invoke(null, arg0);
-            ((InvokerBase)invoker49).Invoke(null);
+            invoker49.Invoke(null, arg0);
+            invoker49.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -604,8 +604,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 == arg1) {}
             var invoker50 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker50).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker50).Invoke(null);
+            invoker50.Invoke(null, arg0, arg1);
+            invoker50.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -615,8 +615,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 != arg1) {}
             var invoker51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker51).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker51).Invoke(null);
+            invoker51.Invoke(null, arg0, arg1);
+            invoker51.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -625,8 +625,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null; 
             if ((System.Boolean)arg0) {}
             var invoker52 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker52).Invoke(null, arg0);
-            ((InvokerBase)invoker52).Invoke(null);
+            invoker52.Invoke(null, arg0);
+            invoker52.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -636,8 +636,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 == arg1) {}
             var invoker53 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker53).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker53).Invoke(null);
+            invoker53.Invoke(null, arg0, arg1);
+            invoker53.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -647,8 +647,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 != arg1) {}
             var invoker54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker54).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker54).Invoke(null);
+            invoker54.Invoke(null, arg0, arg1);
+            invoker54.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -657,8 +657,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null; 
             if ((System.Boolean)arg0) {}
             var invoker55 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker55).Invoke(null, arg0);
-            ((InvokerBase)invoker55).Invoke(null);
+            invoker55.Invoke(null, arg0);
+            invoker55.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -668,8 +668,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 == arg1) {}
             var invoker56 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker56).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker56).Invoke(null);
+            invoker56.Invoke(null, arg0, arg1);
+            invoker56.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -679,8 +679,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 != arg1) {}
             var invoker57 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker57).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker57).Invoke(null);
+            invoker57.Invoke(null, arg0, arg1);
+            invoker57.Invoke(null);
         }
         
         /// <summary>
@@ -693,8 +693,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null; 
             if ((System.Boolean)arg0) {}
             var invoker58 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker58).Invoke(null, arg0);
-            ((InvokerBase)invoker58).Invoke(null);
+            invoker58.Invoke(null, arg0);
+            invoker58.Invoke(null);
         }
         
         /// <summary>
@@ -708,8 +708,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null; 
             if (arg0 == arg1) {}
             var invoker59 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)invoker59).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker59).Invoke(null);
+            invoker59.Invoke(null, arg0, arg1);
+            invoker59.Invoke(null);
         }
     }
 }
