@@ -36,13 +36,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			// appears nowhere in compiled code cannot be created later when a graph reflects on
 			// the operator. The null argument is accepted only because this instance is never
 			// asked to do real work.
-			var input = new StaticFunctionInvoker<Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			// The explicit-argument Invoke overload is referenced so its instantiation for these
 			// type arguments is compiled too.
-			input.Invoke(null, value);
+			invoker.Invoke(null, value);
 			// The parameterless Invoke overload is referenced as well, because a graph may reach
 			// the operator through either call shape. Both must exist in the build.
-			input.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -60,11 +60,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value = left == right;
 			// The three-type-argument invoker is distinct from the two-type-argument one above.
 			// Preserving one does not preserve the other.
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			// This keeps the two-operand Invoke overload for this instantiation.
-			input.Invoke(null, left, right);
+			invoker.Invoke(null, left, right);
 			// This keeps the parameterless overload for the same instantiation.
-			input.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -76,9 +76,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// reference to survive stripping. Graph nodes for != would otherwise fail on AOT
 			// platforms even if == still works.
 			bool value = left != right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -92,9 +92,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			bool value2 = value;
-			var input = new StaticFunctionInvoker<Object, bool>(null);
-			input.Invoke(null, value);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -103,9 +103,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left == right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -114,9 +114,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left != right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -124,9 +124,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			bool value2 = value;
-			var input = new StaticFunctionInvoker<Object, bool>(null);
-			input.Invoke(null, value);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -135,9 +135,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left == right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -146,9 +146,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left != right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -156,9 +156,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			bool value2 = value;
-			var input = new StaticFunctionInvoker<Object, bool>(null);
-			input.Invoke(null, value);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -167,9 +167,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left == right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -178,9 +178,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left != right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -188,9 +188,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			bool value2 = value;
-			var input = new StaticFunctionInvoker<Object, bool>(null);
-			input.Invoke(null, value);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -199,9 +199,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left == right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -210,9 +210,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left != right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -225,9 +225,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			bool value2 = value;
-			var input = new StaticFunctionInvoker<Object, bool>(null);
-			input.Invoke(null, value);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -236,9 +236,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left == right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -247,9 +247,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left != right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -261,9 +261,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			bool value2 = value;
-			var input = new StaticFunctionInvoker<Object, bool>(null);
-			input.Invoke(null, value);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -272,9 +272,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left == right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -283,9 +283,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left != right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -293,9 +293,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			bool value2 = value;
-			var input = new StaticFunctionInvoker<Object, bool>(null);
-			input.Invoke(null, value);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -304,9 +304,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left == right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -315,9 +315,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left != right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -325,9 +325,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			bool value2 = value;
-			var input = new StaticFunctionInvoker<Object, bool>(null);
-			input.Invoke(null, value);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -336,9 +336,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left == right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -347,9 +347,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left != right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -357,9 +357,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			bool value2 = value;
-			var input = new StaticFunctionInvoker<Object, bool>(null);
-			input.Invoke(null, value);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -368,9 +368,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left == right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -379,9 +379,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left != right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -389,9 +389,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			bool value2 = value;
-			var input = new StaticFunctionInvoker<Object, bool>(null);
-			input.Invoke(null, value);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -400,9 +400,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left == right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -411,9 +411,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left != right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -421,9 +421,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			bool value2 = value;
-			var input = new StaticFunctionInvoker<Object, bool>(null);
-			input.Invoke(null, value);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -432,9 +432,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left == right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -443,9 +443,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left != right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -453,9 +453,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			bool value2 = value;
-			var input = new StaticFunctionInvoker<Object, bool>(null);
-			input.Invoke(null, value);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -464,9 +464,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left == right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -475,9 +475,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left != right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -485,9 +485,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			bool value2 = value;
-			var input = new StaticFunctionInvoker<Object, bool>(null);
-			input.Invoke(null, value);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -496,9 +496,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left == right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -507,9 +507,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left != right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -517,9 +517,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			bool value2 = value;
-			var input = new StaticFunctionInvoker<Object, bool>(null);
-			input.Invoke(null, value);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -528,9 +528,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left == right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -539,9 +539,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left != right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -549,9 +549,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			bool value2 = value;
-			var input = new StaticFunctionInvoker<Object, bool>(null);
-			input.Invoke(null, value);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -560,9 +560,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left == right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -571,9 +571,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left != right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -581,9 +581,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			bool value2 = value;
-			var input = new StaticFunctionInvoker<Object, bool>(null);
-			input.Invoke(null, value);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -592,9 +592,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left == right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -603,9 +603,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left != right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -613,9 +613,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			bool value2 = value;
-			var input = new StaticFunctionInvoker<Object, bool>(null);
-			input.Invoke(null, value);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -624,9 +624,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left == right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -635,9 +635,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left != right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -645,9 +645,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			bool value2 = value;
-			var input = new StaticFunctionInvoker<Object, bool>(null);
-			input.Invoke(null, value);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -656,9 +656,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left == right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -667,9 +667,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left != right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -681,9 +681,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			bool value2 = value;
-			var input = new StaticFunctionInvoker<Object, bool>(null);
-			input.Invoke(null, value);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -692,9 +692,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			bool value = left == right;
-			var input = new StaticFunctionInvoker<Object, Object, bool>(null);
-			input.Invoke(null, left, right);
-			input.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 	}
 }
