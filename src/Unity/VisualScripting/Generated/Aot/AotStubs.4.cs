@@ -27,14 +27,14 @@ namespace Unity.VisualScripting.Generated.Aot
             // produce it. The type arguments are the two operands followed by the bool result, in
             // that order, and must match the operator's signature exactly, or the preserved
             // instantiation will not be the one graphs ask for.
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Calls the overload that takes typed arguments. The target is null because the
             // operator is static and has no instance.
-            action2.Invoke(null, param0, param1);
+            invoker.Invoke(null, param0, param1);
             // Also calls the overload given only the target, so both call paths of the invoker are
             // referenced. Removing either call can leave that path without compiled code in the
             // build.
-            action2.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps the implicit conversion to bool that graphs use as a truth test on BGM objects.
@@ -52,9 +52,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // One operand plus the bool result, so this invoker has two type arguments where the
             // comparison invokers have three.
-            var action1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            action1.Invoke(null, param0);
-            action1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality uses the same layout as inequality. Unity's operator compares the underlying
@@ -69,10 +69,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 == param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Same argument order as the operator: left operand first, then right.
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void BGM_op_Inequality()
@@ -82,9 +82,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 != param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The PSE group repeats the three stubs: truth test, equality and inequality. Keeping all
@@ -98,9 +98,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = (bool)param0;
 
-            var action1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            action1.Invoke(null, param0);
-            action1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void PSE_op_Equality()
@@ -110,9 +110,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 == param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void PSE_op_Inequality()
@@ -122,9 +122,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 != param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The sound components use the same three stubs. Every invoker in this class is closed
@@ -138,9 +138,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = (bool)param0;
 
-            var action1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            action1.Invoke(null, param0);
-            action1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Sound_op_Equality()
@@ -150,9 +150,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 == param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Sound_op_Inequality()
@@ -162,9 +162,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 != param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Same truth test, equality and inequality stubs for SSE objects. The operand type stays
@@ -177,9 +177,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = (bool)param0;
 
-            var action1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            action1.Invoke(null, param0);
-            action1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SSE_op_Equality()
@@ -189,9 +189,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 == param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SSE_op_Inequality()
@@ -201,9 +201,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 != param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Enemy manager stubs. A graph that checks whether a manager reference is still alive
@@ -216,9 +216,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = (bool)param0;
 
-            var action1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            action1.Invoke(null, param0);
-            action1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void MgrEnemy_op_Equality()
@@ -228,9 +228,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 == param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void MgrEnemy_op_Inequality()
@@ -240,9 +240,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 != param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Status manager stubs, kept in the same order as the other groups: truth test first, then
@@ -255,9 +255,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = (bool)param0;
 
-            var action1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            action1.Invoke(null, param0);
-            action1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void MgrStatus_op_Equality()
@@ -267,9 +267,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 == param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void MgrStatus_op_Inequality()
@@ -279,9 +279,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 != param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Unit manager stubs. The comparison operators here see a destroyed unit as equal to null,
@@ -294,9 +294,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = (bool)param0;
 
-            var action1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            action1.Invoke(null, param0);
-            action1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void MgrUnit_op_Equality()
@@ -306,9 +306,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 == param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void MgrUnit_op_Inequality()
@@ -318,9 +318,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 != param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Title stubs, with the same layout and operand types as the groups above.
@@ -332,9 +332,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = (bool)param0;
 
-            var action1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            action1.Invoke(null, param0);
-            action1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Title_op_Equality()
@@ -344,9 +344,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 == param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Title_op_Inequality()
@@ -356,9 +356,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 != param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Wave stubs. They follow the same pattern, so a change to the invoker's type arguments
@@ -371,9 +371,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = (bool)param0;
 
-            var action1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            action1.Invoke(null, param0);
-            action1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Wave_op_Equality()
@@ -383,9 +383,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 == param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Wave_op_Inequality()
@@ -395,9 +395,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 != param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Components declared outside the game's own scripts need the same stubs. The operand type
@@ -410,9 +410,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = (bool)param0;
 
-            var action1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            action1.Invoke(null, param0);
-            action1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityToolbag_SortingLayerExposed_op_Equality()
@@ -422,9 +422,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 == param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityToolbag_SortingLayerExposed_op_Inequality()
@@ -434,9 +434,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 != param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The lighting components from here on follow the same three-stub pattern. Each one still
@@ -450,9 +450,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = (bool)param0;
 
-            var action1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            action1.Invoke(null, param0);
-            action1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void FunkyCode_BasicEvents_op_Equality()
@@ -462,9 +462,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 == param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void FunkyCode_BasicEvents_op_Inequality()
@@ -474,9 +474,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 != param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Sample lighting component stubs, identical in shape to the event stubs above.
@@ -488,9 +488,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = (bool)param0;
 
-            var action1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            action1.Invoke(null, param0);
-            action1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void FunkyCode_LightSpriteSample_op_Equality()
@@ -500,9 +500,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 == param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void FunkyCode_LightSpriteSample_op_Inequality()
@@ -512,9 +512,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 != param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The colour-change component's operators are again UnityEngine.Object's. Its stubs differ
@@ -527,9 +527,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = (bool)param0;
 
-            var action1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            action1.Invoke(null, param0);
-            action1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void FunkyCode_DemoLightColorChange_op_Equality()
@@ -539,9 +539,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 == param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void FunkyCode_DemoLightColorChange_op_Inequality()
@@ -551,9 +551,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 != param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Stubs for the day-light 2D collider, following the same truth test, equality and
@@ -566,9 +566,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = (bool)param0;
 
-            var action1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            action1.Invoke(null, param0);
-            action1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void FunkyCode_DayLightCollider2D_op_Equality()
@@ -578,9 +578,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 == param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void FunkyCode_DayLightCollider2D_op_Inequality()
@@ -590,9 +590,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 != param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Stubs for the tilemap collider variant. It is kept separately from the plain collider
@@ -605,9 +605,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = (bool)param0;
 
-            var action1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            action1.Invoke(null, param0);
-            action1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void FunkyCode_DayLightTilemapCollider2D_op_Equality()
@@ -617,9 +617,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 == param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void FunkyCode_DayLightTilemapCollider2D_op_Inequality()
@@ -629,9 +629,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 != param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Blink, cycle and flicker stubs follow, all with the unchanged operand and result types.
@@ -643,9 +643,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = (bool)param0;
 
-            var action1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            action1.Invoke(null, param0);
-            action1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void FunkyCode_LightBlink_op_Equality()
@@ -655,9 +655,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 == param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void FunkyCode_LightBlink_op_Inequality()
@@ -667,9 +667,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 != param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void FunkyCode_LightCycle_op_Implicit()
@@ -678,9 +678,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = (bool)param0;
 
-            var action1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            action1.Invoke(null, param0);
-            action1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void FunkyCode_LightCycle_op_Equality()
@@ -690,9 +690,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 == param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void FunkyCode_LightCycle_op_Inequality()
@@ -702,9 +702,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 != param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void FunkyCode_LightFlicker_op_Implicit()
@@ -713,9 +713,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = (bool)param0;
 
-            var action1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            action1.Invoke(null, param0);
-            action1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void FunkyCode_LightFlicker_op_Equality()
@@ -725,9 +725,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 == param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void FunkyCode_LightFlicker_op_Inequality()
@@ -737,9 +737,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 != param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Event listener stubs. Equality here likewise treats a destroyed listener as equal to
@@ -752,9 +752,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = (bool)param0;
 
-            var action1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            action1.Invoke(null, param0);
-            action1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void FunkyCode_LightEventListener_op_Equality()
@@ -764,9 +764,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 == param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void FunkyCode_LightEventListener_op_Inequality()
@@ -776,9 +776,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = param0 != param1;
 
-            var action2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            action2.Invoke(null, param0, param1);
-            action2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Only the truth test is declared for the listener-count component. Its invoker is the
@@ -791,9 +791,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var value0 = (bool)param0;
 
-            var action1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            action1.Invoke(null, param0);
-            action1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
     }
 
