@@ -673,7 +673,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 
 		/// <summary>
-		/// Only the implicit and equality stubs are declared for this type, so the class ends with
+		/// Only the implicit and equality stubs are declared for this type, so this file ends with
 		/// those two.
 		/// </summary>
 		[Preserve]

@@ -684,8 +684,8 @@ namespace Unity.VisualScripting.Generated.Aot
         }
         
         /// <summary>
-        /// This type has only the conversion and equality stubs kept here, so its inequality
-        /// operator has no stub in this class.
+        /// This type has only the conversion and equality stubs kept here; its inequality stub is
+        /// in AotStubs.Sound.FunkyCode.cs.
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void SceneList_op_Implicit()
@@ -698,7 +698,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
         
         /// <summary>
-        /// This is the last stub in the class. Its equality comparison on two nulls evaluates true,
+        /// This is the last stub in this file. Its equality comparison on two nulls evaluates true,
         /// and the result is never used.
         /// </summary>
         [UnityEngine.Scripting.Preserve]

@@ -781,8 +781,9 @@ namespace Unity.VisualScripting.Generated.Aot
             invoker.Invoke(null);
         }
         /// <summary>
-        /// Only the truth test is declared for the listener-count component. Its invoker is the
-        /// same closed type used throughout, so it adds a reference but no new native code.
+        /// Only the truth test is declared here for the listener-count component; its == and != are
+        /// in AotStubs.FunkyCode.cs. Its invoker is the same closed type used throughout, so it adds
+        /// a reference but no new native code.
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void FunkyCode_LightEventListenerCount_op_Implicit()
